@@ -1,0 +1,180 @@
+using System.Collections;
+using System.Windows.Forms;
+
+namespace Forms
+{
+    /// <summary>
+    /// Sort order for ListView rows by one column; vanKnG set reverses every comparison.
+    /// </summary>
+    internal class ListViewItemComparer : IComparer
+    {
+        private int col;
+        private bool vanKnG;
+
+        public ListViewItemComparer()
+        {
+            col = 0;
+        }
+        public ListViewItemComparer(int column)
+        {
+            col = column;
+            vanKnG = false;
+        }
+        public ListViewItemComparer(int column, bool vKnG)
+        {
+            col = column;
+            vanKnG = vKnG;
+        }
+
+        /// <summary>
+        /// Maps a position code to its pitch-order rank, 0 for GK up to 10 for RF; any other text,
+        /// including lowercase, gives -1.
+        /// </summary>
+        public int ReTranslatePosition(string test)
+        {
+            switch (test)
+            {
+                case "GK":
+                    return 0;
+                case "LB":
+                    return 1;
+                case "CB":
+                    return 2;
+                case "SW":
+                    return 3;
+                case "RB":
+                    return 4;
+                case "LM":
+                    return 5;
+                case "CM":
+                    return 6;
+                case "RM":
+                    return 7;
+                case "LF":
+                    return 8;
+                case "CF":
+                    return 9;
+                case "RF":
+                    return 10;
+                default: 
+                    return -1;
+            }
+        }
+
+        /// <summary>
+        /// Tries the column as integers first; text that does not parse falls through to position
+        /// or alphabetical order.
+        /// </summary>
+        public int Compare(object x, object y) 
+        {
+            try
+            {
+                // Both values must parse; if only y's text is not a number, it falls into the text
+                // branch as well.
+                var xVal = int.Parse(((ListViewItem) x).SubItems[col].Text);
+                var yVal = int.Parse(((ListViewItem) y).SubItems[col].Text);
+                if (vanKnG)
+                {
+                    if (xVal > yVal)
+                    {
+                        return -1;
+                    }
+                    if (xVal == yVal)
+                    {
+                        return 0;
+                    }
+
+                    return 1;
+                }
+                if (xVal < yVal)
+                {
+                    return -1;
+                }
+                if (xVal == yVal)
+                {
+                    return 0;
+                }
+
+                return 1;
+            }
+            catch (System.FormatException)
+            {
+                try
+                {
+                    // Column 1 is always compared as plain text, never as a position code.
+                    if (col == 1)
+                    {
+                        if (vanKnG)
+                        {
+                            // Swapping x and y gives descending order without negating the result.
+                            return string.Compare(((ListViewItem) y).SubItems[col].Text, ((ListViewItem) x).SubItems[col].Text);
+                        }
+                        else
+                        {
+                            return string.Compare(((ListViewItem) x).SubItems[col].Text, ((ListViewItem) y).SubItems[col].Text);
+                        }
+                    }
+                    else
+                    {
+                        string test1 = ((ListViewItem) x).SubItems[col].Text;
+                        string test2 = ((ListViewItem) y).SubItems[col].Text;
+                        int index1 = ReTranslatePosition(test1);
+                        int index2 = ReTranslatePosition(test2);
+                        // Only x's code is checked: if x is a position and y is not, y ranks -1
+                        // and sorts before x when ascending, while the reverse pair compares as
+                        // text, so mixed columns may not order consistently.
+                        if (index1 != -1)
+                        {
+                            if (vanKnG)
+                            {
+                                if (index1 > index2)
+                                {
+                                    return -1;
+                                }
+                                if (index1 == index2)
+                                {
+                                    return 0;
+                                }
+
+                                return 1;
+                            }
+                            if (index1 < index2)
+                            {
+                                return -1;
+                            }
+                            if (index1 == index2)
+                            {
+                                return 0;
+                            }
+
+                            return 1;
+                        }
+                        if (vanKnG)
+                        {
+                            return string.Compare(((ListViewItem) y).SubItems[col].Text, ((ListViewItem) x).SubItems[col].Text);
+                        }
+                        else
+                        {
+                            return string.Compare(((ListViewItem) x).SubItems[col].Text, ((ListViewItem) y).SubItems[col].Text);
+                        }
+                    }
+                }
+                catch
+                {
+                    // A missing subitem or a row that is not a ListViewItem counts as equal
+                    // instead of failing the sort.
+                    return 0;
+                }
+            }
+
+            catch
+            {
+
+                // Same for failures outside the parse step, such as an out-of-range column.
+                return 0;
+            }
+
+
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace SPObjects
+{
+    public enum LogType
+    {
+        Info = 1,
+        Warning = 2,
+        Error = 3
+    };
+}

@@ -1,0 +1,29 @@
+namespace MultiLang
+{
+    using System.Reflection;
+    using System.Resources;
+
+    internal class StringLocalizer
+    {
+        private static ResourceManager ResMgr;
+
+        static StringLocalizer()
+        {
+            string Name = Assembly.GetExecutingAssembly().GetName().Name;
+            // Base name is the assembly name plus ".MultiLang", so the embedded table must sit
+            // under that name.
+            ResMgr = new ResourceManager(Name + ".MultiLang", Assembly.GetExecutingAssembly());
+        }
+
+        public static string ml_string(int StringID, string Text)
+        {
+            return ResMgr.GetString(StringID.ToString());
+        }
+
+        public static string ml_resource(int StringID)
+        {
+            // Keys are the decimal ID text; a missing key returns null.
+            return ResMgr.GetString(StringID.ToString());
+        }
+    }
+}
