@@ -166,7 +166,7 @@ namespace Forms
 			}
 			catch(Exception e)
 			{
-				CGlobals.WriteToLog(LogType.ERROR, "Error: " + e.Message);
+				CGlobals.WriteToLog(LogType.Error, "Error: " + e.Message);
 				return "";
 			}	
 		}
@@ -297,7 +297,7 @@ namespace Forms
 			}
 			catch(Exception e)
 			{
-				CGlobals.WriteToLog(LogType.ERROR, "Error: " + e.Message);
+				CGlobals.WriteToLog(LogType.Error, "Error: " + e.Message);
 				return "";
 			}
 			

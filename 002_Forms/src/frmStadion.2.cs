@@ -51,7 +51,7 @@ namespace Forms
 					seizoensLijst.SelectedItem = huidigTijdslot;
 				}
 			} catch(Exception ex) {
-				CGlobals.WriteToLog(LogType.LT_ERROR,"Error: " + ex.Message);
+				CGlobals.WriteToLog(LogType.Error,"Error: " + ex.Message);
 			}
 		}
 		/// <summary>
@@ -105,7 +105,7 @@ namespace Forms
 				}
 
 			} catch(Exception ex) {
-				CGlobals.WriteToLog(LogType.LT_ERROR,"Error: " + ex.Message);
+				CGlobals.WriteToLog(LogType.Error,"Error: " + ex.Message);
 			}
 		}
 		#endregion
@@ -142,7 +142,7 @@ namespace Forms
 				LoadGegevens();
 				HerberekenIdealeWaarden();
 			} catch(Exception ex) {
-				CGlobals.WriteToLog(LogType.LT_ERROR,"Error: " + ex.Message);
+				CGlobals.WriteToLog(LogType.Error,"Error: " + ex.Message);
 			}
 		}
 
@@ -150,7 +150,7 @@ namespace Forms
 			try {
 				VulIdealeWaardenNoLimitsIn();
 			} catch(Exception ex) {
-				CGlobals.WriteToLog(LogType.LT_ERROR,"Error: " + ex.Message);
+				CGlobals.WriteToLog(LogType.Error,"Error: " + ex.Message);
 			}
 		}
 
@@ -158,7 +158,7 @@ namespace Forms
 			try {
 				VulIdealeWaardenIn();
 			} catch(Exception ex) {
-				CGlobals.WriteToLog(LogType.LT_ERROR,"Error: " + ex.Message);
+				CGlobals.WriteToLog(LogType.Error,"Error: " + ex.Message);
 			}
 		}
 
@@ -242,7 +242,7 @@ namespace Forms
 				LoadGegevens();
 				HerberekenIdealeWaarden();
 			} catch(Exception ex) {
-				CGlobals.WriteToLog(LogType.LT_ERROR,"Error: " + ex.Message);
+				CGlobals.WriteToLog(LogType.Error,"Error: " + ex.Message);
 			}
 		}
 

@@ -1,6 +1,6 @@
 using System;
 using System.Xml.XPath;
-using Zipper;
+using Zip;
 using System.Net.Security;
 
 namespace SPObjects

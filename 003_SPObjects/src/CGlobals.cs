@@ -7,6 +7,12 @@ namespace SPObjects
 {
 	public class CGlobals
 	{
+		//wedstrijdtypes (CStadion.geefResultaat), gelijk aan de matchtype constanten van Constants
+		public const int WT_COMP_MATCH = Constants.LIGA;
+		public const int WT_CUP_MATCH = Constants.BEKER;
+		public const int WT_FRIENDLY_MATCH = Constants.VRIENDSCHAPPELIJK;
+		public const int WT_YOUTH_MATCH = 5;
+
 		//logging
         private static CLogger m_Logger;
         private static CIniFile m_fIniFile;

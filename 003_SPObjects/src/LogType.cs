@@ -4,6 +4,7 @@ namespace SPObjects
     {
         Info = 1,
         Warning = 2,
-        Error = 3
+        Error = 3,
+        Critical = 4
     };
 }

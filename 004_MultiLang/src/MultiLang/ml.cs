@@ -3,11 +3,11 @@ namespace MultiLang
     using System.Reflection;
     using System.Resources;
 
-    internal class StringLocalizer
+    internal class ml
     {
         private static ResourceManager ResMgr;
 
-        static StringLocalizer()
+        static ml()
         {
             string Name = Assembly.GetExecutingAssembly().GetName().Name;
             // Base name is the assembly name plus ".MultiLang", so the embedded table must sit

@@ -1,0 +1,342 @@
+// Stand-in for the NPlot chart library, which no package registry here serves: only the types and
+// members the forms call. PlotSurface2D paints each LinePlot as a line over the plot area, scaled
+// to its data, with the texts of a LabelAxis under it; nothing more.
+using System;
+using System.Collections;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Windows.Forms;
+
+namespace NPlot
+{
+	public class Axis
+	{
+		private Color m_color = Color.Black;
+		private string m_numberFormat = "{0}";
+		private bool m_reversed;
+		private double m_worldMin;
+		private double m_worldMax;
+
+		public Axis()
+		{
+		}
+
+		public Axis(double worldMin, double worldMax)
+		{
+			m_worldMin = worldMin;
+			m_worldMax = worldMax;
+		}
+
+		public Color Color
+		{
+			get { return m_color; }
+			set { m_color = value; }
+		}
+
+		public string NumberFormat
+		{
+			get { return m_numberFormat; }
+			set { m_numberFormat = value; }
+		}
+
+		public bool Reversed
+		{
+			get { return m_reversed; }
+			set { m_reversed = value; }
+		}
+
+		public double WorldMin
+		{
+			get { return m_worldMin; }
+			set { m_worldMin = value; }
+		}
+
+		public double WorldMax
+		{
+			get { return m_worldMax; }
+			set { m_worldMax = value; }
+		}
+	}
+
+	public class LabelAxis : Axis
+	{
+		private ArrayList m_labels = new ArrayList();
+		private ArrayList m_posities = new ArrayList();
+		private int m_physicalSpacingMin;
+		private float m_ticksLabelAngle;
+
+		public LabelAxis(Axis a) : base(a == null ? 0 : a.WorldMin, a == null ? 0 : a.WorldMax)
+		{
+		}
+
+		public void AddLabel(string tekst, double positie)
+		{
+			m_labels.Add(tekst);
+			m_posities.Add(positie);
+		}
+
+		public ArrayList Labels
+		{
+			get { return m_labels; }
+		}
+
+		public ArrayList Posities
+		{
+			get { return m_posities; }
+		}
+
+		public int PhysicalSpacingMin
+		{
+			get { return m_physicalSpacingMin; }
+			set { m_physicalSpacingMin = value; }
+		}
+
+		public float TicksLabelAngle
+		{
+			get { return m_ticksLabelAngle; }
+			set { m_ticksLabelAngle = value; }
+		}
+	}
+
+	public class LinePlot
+	{
+		private IList m_abscissaData;
+		private IList m_ordinateData;
+		private Pen m_pen = new Pen(Color.Black);
+
+		public IList AbscissaData
+		{
+			get { return m_abscissaData; }
+			set { m_abscissaData = value; }
+		}
+
+		public IList OrdinateData
+		{
+			get { return m_ordinateData; }
+			set { m_ordinateData = value; }
+		}
+
+		public Pen Pen
+		{
+			get { return m_pen; }
+			set { m_pen = value; }
+		}
+
+		public Color Color
+		{
+			get { return m_pen.Color; }
+			set { m_pen.Color = value; }
+		}
+
+		//x-waarde van punt i: de abscis als die er is, anders de index
+		public double X(int i)
+		{
+			return m_abscissaData != null && i < m_abscissaData.Count ? Convert.ToDouble(m_abscissaData[i]) : i;
+		}
+
+		public int Count
+		{
+			get { return m_ordinateData == null ? 0 : m_ordinateData.Count; }
+		}
+	}
+
+	public class Legend
+	{
+	}
+}
+
+namespace NPlot.Windows
+{
+	public class PlotSurface2D : UserControl
+	{
+		private ArrayList m_plots = new ArrayList();
+		private ArrayList m_interactions = new ArrayList();
+		private NPlot.Axis m_xAxis1, m_xAxis2, m_yAxis1, m_yAxis2;
+		private Color m_plotBackColor = Color.White;
+		private string m_title = "";
+		private int m_padding = 10;
+
+		public PlotSurface2D()
+		{
+			SetStyle(ControlStyles.ResizeRedraw | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer, true);
+		}
+
+		public class Interactions
+		{
+			public class Interaction
+			{
+			}
+
+			public class VerticalGuideline : Interaction
+			{
+			}
+
+			public class HorizontalGuideline : Interaction
+			{
+			}
+
+			public class HorizontalRangeSelection : Interaction
+			{
+			}
+
+			public class HorizontalDrag : Interaction
+			{
+			}
+
+			public class VerticalDrag : Interaction
+			{
+			}
+
+			public class AxisDrag : Interaction
+			{
+				public AxisDrag(bool enableDragWithCtr)
+				{
+				}
+			}
+		}
+
+		public void Clear()
+		{
+			m_plots.Clear();
+			m_interactions.Clear();
+			m_xAxis1 = m_xAxis2 = m_yAxis1 = m_yAxis2 = null;
+		}
+
+		public void AddInteraction(Interactions.Interaction i)
+		{
+			m_interactions.Add(i);
+		}
+
+		//voegt de lijn toe en laat de assen de gegevens van alle lijnen omvatten
+		public void Add(NPlot.LinePlot lp)
+		{
+			m_plots.Add(lp);
+			double xmin = double.MaxValue, xmax = double.MinValue, ymin = double.MaxValue, ymax = double.MinValue;
+			foreach (NPlot.LinePlot p in m_plots)
+			{
+				for (int i = 0; i < p.Count; i++)
+				{
+					double y = Convert.ToDouble(p.OrdinateData[i]);
+					xmin = Math.Min(xmin, p.X(i)); xmax = Math.Max(xmax, p.X(i));
+					ymin = Math.Min(ymin, y); ymax = Math.Max(ymax, y);
+				}
+			}
+			if (xmin > xmax)
+				return;
+			m_xAxis1 = new NPlot.Axis(xmin, xmax);
+			m_yAxis1 = new NPlot.Axis(ymin, ymax);
+		}
+
+		public ArrayList Plots
+		{
+			get { return m_plots; }
+		}
+
+		public bool AutoScaleAutoGeneratedAxes { get; set; }
+		public bool AutoScaleTitle { get; set; }
+		public NPlot.Legend Legend { get; set; }
+		public ContextMenu RightMenu { get; set; }
+		public bool ShowCoordinates { get; set; }
+		public SmoothingMode SmoothingMode { get; set; }
+		public Font TitleFont { get; set; }
+
+		public new int Padding
+		{
+			get { return m_padding; }
+			set { m_padding = value; }
+		}
+
+		public string Title
+		{
+			get { return m_title; }
+			set { m_title = value; }
+		}
+
+		public Color PlotBackColor
+		{
+			get { return m_plotBackColor; }
+			set { m_plotBackColor = value; }
+		}
+
+		public NPlot.Axis XAxis1
+		{
+			get { return m_xAxis1; }
+			set { m_xAxis1 = value; }
+		}
+
+		public NPlot.Axis XAxis2
+		{
+			get { return m_xAxis2; }
+			set { m_xAxis2 = value; }
+		}
+
+		public NPlot.Axis YAxis1
+		{
+			get { return m_yAxis1; }
+			set { m_yAxis1 = value; }
+		}
+
+		public NPlot.Axis YAxis2
+		{
+			get { return m_yAxis2; }
+			set { m_yAxis2 = value; }
+		}
+
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			Graphics g = e.Graphics;
+			g.Clear(BackColor);
+			g.SmoothingMode = SmoothingMode;
+			Font font = TitleFont != null ? TitleFont : Font;
+			NPlot.LabelAxis labelAxis = m_xAxis1 as NPlot.LabelAxis;
+			int onder = labelAxis != null && labelAxis.TicksLabelAngle == 90 ? 60 : 20;
+			Rectangle vlak = new Rectangle(m_padding + 40, m_padding + 20, Width - 2 * m_padding - 50, Height - 2 * m_padding - 20 - onder);
+			if (vlak.Width <= 0 || vlak.Height <= 0)
+				return;
+			using (Brush b = new SolidBrush(m_plotBackColor))
+				g.FillRectangle(b, vlak);
+			g.DrawRectangle(Pens.Black, vlak);
+			g.DrawString(m_title, font, Brushes.Black, vlak.Left, m_padding);
+			if (m_xAxis1 == null || m_yAxis1 == null)
+				return;
+
+			double xmin = m_xAxis1.WorldMin, xmax = m_xAxis1.WorldMax;
+			double ymin = m_yAxis1.WorldMin, ymax = m_yAxis1.WorldMax;
+			if (xmax == xmin) { xmin -= 1; xmax += 1; }
+			if (ymax == ymin) { ymin -= 1; ymax += 1; }
+			Func<double, float> px = x => (float)(vlak.Left + (x - xmin) / (xmax - xmin) * vlak.Width);
+			Func<double, float> py = y => m_yAxis1.Reversed
+				? (float)(vlak.Top + (y - ymin) / (ymax - ymin) * vlak.Height)
+				: (float)(vlak.Bottom - (y - ymin) / (ymax - ymin) * vlak.Height);
+
+			using (Brush asBrush = new SolidBrush(m_yAxis1.Color))
+			{
+				g.DrawString(String.Format(m_yAxis1.NumberFormat, ymax), font, asBrush, 2, py(ymax) - 6);
+				g.DrawString(String.Format(m_yAxis1.NumberFormat, ymin), font, asBrush, 2, py(ymin) - 6);
+			}
+
+			if (labelAxis != null)
+			{
+				StringFormat sf = new StringFormat();
+				if (labelAxis.TicksLabelAngle == 90)
+					sf.FormatFlags = StringFormatFlags.DirectionVertical;
+				using (Brush asBrush = new SolidBrush(labelAxis.Color))
+					for (int i = 0; i < labelAxis.Labels.Count; i++)
+						g.DrawString((string)labelAxis.Labels[i], font, asBrush, px((double)labelAxis.Posities[i]) - 6, vlak.Bottom + 2, sf);
+			}
+
+			foreach (NPlot.LinePlot p in m_plots)
+			{
+				if (p.Count == 0)
+					continue;
+				PointF[] punten = new PointF[p.Count];
+				for (int i = 0; i < p.Count; i++)
+					punten[i] = new PointF(px(p.X(i)), py(Convert.ToDouble(p.OrdinateData[i])));
+				if (punten.Length == 1)
+					g.FillEllipse(new SolidBrush(p.Pen.Color), punten[0].X - 3, punten[0].Y - 3, 6, 6);
+				else
+					g.DrawLines(p.Pen, punten);
+			}
+		}
+	}
+}
