@@ -107,7 +107,9 @@ namespace Zip
 					// returned, and null is returned when none match.
 					if(ze.Name.ToUpper()==name.ToUpper())
 					{
-						outstream = m_zfZipFile.GetInputStream(ze);
+						// The entry is copied into memory, so the caller gets a stream it can seek.
+						outstream = new MemoryStream();
+						m_zfZipFile.GetInputStream(ze).CopyTo(outstream);
 						outstream.Position=0;
 						break;
 					}
