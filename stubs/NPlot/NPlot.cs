@@ -317,12 +317,14 @@ namespace NPlot.Windows
 
 			if (labelAxis != null)
 			{
-				StringFormat sf = new StringFormat();
-				if (labelAxis.TicksLabelAngle == 90)
-					sf.FormatFlags = StringFormatFlags.DirectionVertical;
 				using (Brush asBrush = new SolidBrush(labelAxis.Color))
 					for (int i = 0; i < labelAxis.Labels.Count; i++)
-						g.DrawString((string)labelAxis.Labels[i], font, asBrush, px((double)labelAxis.Posities[i]) - 6, vlak.Bottom + 2, sf);
+					{
+						g.TranslateTransform(px((double)labelAxis.Posities[i]) + (labelAxis.TicksLabelAngle == 90 ? 7 : -6), vlak.Bottom + 2);
+						g.RotateTransform(labelAxis.TicksLabelAngle);
+						g.DrawString((string)labelAxis.Labels[i], font, asBrush, 0, 0);
+						g.ResetTransform();
+					}
 			}
 
 			foreach (NPlot.LinePlot p in m_plots)
