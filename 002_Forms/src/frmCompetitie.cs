@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
-using ManagementTool;
+using SPObjects;
 
 namespace Forms
 {
