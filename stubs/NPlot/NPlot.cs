@@ -289,7 +289,7 @@ namespace NPlot.Windows
 			g.SmoothingMode = SmoothingMode;
 			Font font = TitleFont != null ? TitleFont : Font;
 			NPlot.LabelAxis labelAxis = m_xAxis1 as NPlot.LabelAxis;
-			int onder = labelAxis != null && labelAxis.TicksLabelAngle == 90 ? 60 : 20;
+			int onder = labelAxis != null && labelAxis.TicksLabelAngle == 90 ? 100 : 20;
 			Rectangle vlak = new Rectangle(m_padding + 40, m_padding + 20, Width - 2 * m_padding - 50, Height - 2 * m_padding - 20 - onder);
 			if (vlak.Width <= 0 || vlak.Height <= 0)
 				return;
