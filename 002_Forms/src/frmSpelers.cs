@@ -2,9 +2,7 @@ using System.Drawing;
 using System.Media;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Data;
 
-using ManagementInterface;
 using SPObjects;
 
 namespace Forms
