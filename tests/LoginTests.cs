@@ -1,4 +1,8 @@
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using Forms;
 using SPObjects;
@@ -40,6 +44,41 @@ namespace SPMT.Tests
 			f.Beta = true;
 			Assert.Equal("tester", f.Login);
 			Assert.Equal("beta", f.Passwd);
+			File.Delete(CGlobals.IniFile.path);
+		}
+
+		[Fact]
+		public void DrieDownloadsNaElkaarBereikenDeServer()
+		{
+			TestData.Laad(1);
+			// answers as the game's server does: HTTP/1.0, the length given, then the connection closed
+			TcpListener server = new TcpListener(IPAddress.Loopback, 0);
+			server.Start();
+			int poort = ((IPEndPoint)server.LocalEndpoint).Port;
+			string[] antwoorden = { "Incorrect user password", "Incorrect user password", File.ReadAllText(TestData.Pad("export_1.xml")) };
+			Thread t = new Thread(() =>
+			{
+				foreach (string antwoord in antwoorden)
+					using (TcpClient c = server.AcceptTcpClient())
+					{
+						StreamReader vraag = new StreamReader(c.GetStream());
+						while (vraag.ReadLine() != "") { }
+						byte[] b = Encoding.UTF8.GetBytes(antwoord);
+						byte[] kop = Encoding.ASCII.GetBytes("HTTP/1.0 200 OK\r\nContent-Length: " + b.Length + "\r\n\r\n");
+						c.GetStream().Write(kop, 0, kop.Length);
+						c.GetStream().Write(b, 0, b.Length);
+					}
+			});
+			t.IsBackground = true;
+			t.Start();
+			CGlobals.IniFile.IniWriteValue("Main", "URL", "http://127.0.0.1:" + poort + "/sptd.php");
+			CGlobals.IniFile.IniWriteValue("Main", "TimeOut", "5");
+
+			CLoader loader = new CLoader();
+			foreach (string antwoord in antwoorden)
+				Assert.Equal(antwoord, loader.LoadXHTML("demo", "fout", false));
+			t.Join();
+			server.Stop();
 			File.Delete(CGlobals.IniFile.path);
 		}
 	}

@@ -108,6 +108,7 @@ namespace SPObjects
 				{
 					StreamReader rdr = new StreamReader(response.GetResponseStream());
 					xhtml = rdr.ReadToEnd();
+					response.Close();
 				}
 				CGlobals.WriteToLog(LogType.Info, "We zitten na loading XHTML...");
 				return xhtml;
