@@ -26,6 +26,7 @@ namespace SPMT.Tests
 			Assert.Equal("Sportpark testmanager", ts.Stadion.Naam);
 			Assert.Equal("testmanager", ts.Manager.Login);
 			Assert.Equal(5.7, ts.Club.Rating);
+			Assert.Null(speler.Skills.GetSkillByName("Bestaat niet"));
 		}
 
 		[Fact]
@@ -48,6 +49,15 @@ namespace SPMT.Tests
 			Stream stream = unzipper.GetFromName("S.xml");
 			CSeizoen terug = (CSeizoen)new XmlSerializer(typeof(CSeizoen)).Deserialize(stream);
 			unzipper.Close();
+
+			// een map in het archief wordt overgeslagen bij het uitpakken
+			z = new Zipper(dir + "M.spt");
+			z.AddToZip(new MemoryStream(), "map/");
+			z.AddToZip(new MemoryStream(new byte[] { 1, 2 }), "map/M.xml");
+			z.DoZip();
+			Directory.CreateDirectory(dir + "uit");
+			Assert.True(new UnZipper(dir + "M.spt").ExtractAll(dir + "uit" + Path.DirectorySeparatorChar));
+			Assert.Equal(2, new FileInfo(dir + "uit" + Path.DirectorySeparatorChar + "M.xml").Length);
 			Directory.Delete(dir, true);
 
 			Assert.Equal(12, terug.Nr);
@@ -76,6 +86,14 @@ namespace SPMT.Tests
 			Assert.Equal("", ini.IniReadValue("Login", "bestaatNiet"));
 			Assert.Equal("", new CIniFile(pad + ".geen").IniReadValue("Main", "URL"));
 			File.Delete(pad);
+
+			// een gekozen lettertype met een gebroken grootte blijft na een herstart
+			new CGlobals();
+			CGlobals.SetFont(new System.Drawing.Font("DejaVu Sans", 9.75f));
+			new CGlobals();
+			Assert.Equal(9.75f, CGlobals.StandardFont.Size);
+			File.Delete(CGlobals.IniFile.path);
+			new CGlobals();
 		}
 
 		private static CSpeler Speler(int id, int positie, int rating, int leeftijd)
@@ -175,6 +193,8 @@ namespace SPMT.Tests
 			club.Curdiv = 1;
 			Assert.Equal("A", club.GeefReeks());
 			Assert.Equal("Als je nu eerste eindigt, ben je SP-kampioen!", vertaler.GeefReeksNaPromotie(club));
+			// een tekst zonder vertaling toont de meegegeven tekst
+			Assert.Equal("tekst", typeof(CTranslator).Assembly.GetType("MultiLang.ml").GetMethod("ml_string").Invoke(null, new object[] { 99999, "tekst" }));
 		}
 
 		[Fact]

@@ -1,4 +1,8 @@
+using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -6,6 +10,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Forms;
 using SPObjects;
+using Zip;
 using Xunit;
 
 namespace SPMT.Tests
@@ -56,12 +61,14 @@ namespace SPMT.Tests
 			server.Start();
 			int poort = ((IPEndPoint)server.LocalEndpoint).Port;
 			string[] antwoorden = { "Incorrect user password", "Incorrect user password", File.ReadAllText(TestData.Pad("export_1.xml")) };
+			string eersteVraag = null;
 			Thread t = new Thread(() =>
 			{
 				foreach (string antwoord in antwoorden)
 					using (TcpClient c = server.AcceptTcpClient())
 					{
 						StreamReader vraag = new StreamReader(c.GetStream());
+						eersteVraag = eersteVraag ?? vraag.ReadLine();
 						while (vraag.ReadLine() != "") { }
 						byte[] b = Encoding.UTF8.GetBytes(antwoord);
 						byte[] kop = Encoding.ASCII.GetBytes("HTTP/1.0 200 OK\r\nContent-Length: " + b.Length + "\r\n\r\n");
@@ -76,9 +83,69 @@ namespace SPMT.Tests
 
 			CLoader loader = new CLoader();
 			foreach (string antwoord in antwoorden)
-				Assert.Equal(antwoord, loader.LoadXHTML("demo", "fout", false));
+				Assert.Equal(antwoord, loader.LoadXHTML("demo", "f&u+t", false));
 			t.Join();
+			// het paswoord gaat gecodeerd mee, zodat & en + het niet afbreken
+			Assert.Contains("pw=f%26u%2Bt&", eersteVraag);
 			server.Stop();
+			File.Delete(CGlobals.IniFile.path);
+		}
+
+		/// <summary>
+		/// Starts the program as a user does: login with "Geen nieuwe gegevens ophalen" and "Enkel de
+		/// laatste seizoenen laden". Gives the windows that came up after it.
+		/// </summary>
+		private static List<string> Start()
+		{
+			foreach (string regel in new[] { "Main/ShowSplash=False", "Main/ViewTodo=False", "Main/version=3.1.0", "Main/demo=4242",
+				"Login/NrOfUsers=1", "Login/user1=demo", "Login/lastUser=demo", "Login/pass_demo=geheim", "Login/OnlyLastSeasons=true" })
+				CGlobals.IniFile.IniWriteValue(regel.Split('/')[0], regel.Split('/', '=')[1], regel.Split('=')[1]);
+			CGlobals.ManagementTool = null;
+			return Scherm.Vensters(() => typeof(frmMain).Assembly.GetType("SPMgtTool.Application").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new string[0] }),
+				f =>
+				{
+					frmLogin login = f as frmLogin;
+					if (login == null)
+						return false;
+					login.GeenNieuweGegevens = true;
+					login.DialogResult = DialogResult.OK;
+					return true;
+				});
+		}
+
+		[Fact]
+		public void StartZonderNieuweGegevensLaadtDeLaatsteSeizoenen()
+		{
+			TestData.Laad(1, 2);
+			File.Delete(CGlobals.IniFile.path);
+			CSeizoen seizoen = CGlobals.ManagementTool.Seizoenen[0];
+			string data = AppDomain.CurrentDomain.BaseDirectory + "Data" + Path.DirectorySeparatorChar;
+			if (Directory.Exists(data))
+				Directory.Delete(data, true);
+			Directory.CreateDirectory(data);
+			foreach (int nr in new[] { 10, 11, 12 })
+			{
+				// zoals Application.saveSeizoen
+				string naam = data + "SPMgtTool_Seizoen" + nr + "_4242";
+				seizoen.Nr = nr;
+				seizoen.ToXML(naam + ".xml");
+				Zipper z = new Zipper(naam + ".spt");
+				FileStream fs = new FileStream(naam + ".xml", FileMode.Open);
+				z.AddToZip(fs, Path.GetFileName(naam + ".xml"));
+				fs.Close();
+				File.Delete(naam + ".xml");
+				z.DoZip();
+			}
+
+			Assert.Equal(new[] { "frmMain" }, Start());
+			Assert.Equal(new[] { 11, 12 }, CGlobals.ManagementTool.Seizoenen.Cast<CSeizoen>().Select(s => s.Nr));
+
+			// enkel een achtergebleven .xml: de melding dat er geen gegevens zijn
+			Directory.Delete(data, true);
+			Directory.CreateDirectory(data);
+			File.WriteAllText(data + "SPMgtTool_Seizoen12_4242.xml", "<CSeizoen/>");
+			Assert.Equal(new[] { new CTranslator().TranslateSystemMessage(1) }, Start());
+			Directory.Delete(data, true);
 			File.Delete(CGlobals.IniFile.path);
 		}
 	}

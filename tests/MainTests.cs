@@ -19,6 +19,12 @@ namespace SPMT.Tests
 			Assert.Equal("testmanager", Scherm.Tekst(f, "userName"));
 			Assert.Equal("Laatste update: S: 12 | D: 1 / 10:00", Scherm.Tekst(f, "Date"));
 			Assert.False(Scherm.Veld<System.Windows.Forms.MenuItem>(f, "miTodoLijst").Checked);
+
+			// een tijdslot zonder manager opent het hoofdvenster ook
+			CGlobals.GetCrtTijdslot().Manager = null;
+			f = new frmMain();
+			Scherm.Klik(f, "frmMain_Load");
+			Assert.Equal("Laatste update: S: 12 | D: 1 / 10:00", Scherm.Tekst(f, "Date"));
 			CGlobals.ShowDate = true;
 			System.IO.File.Delete(CGlobals.IniFile.path);
 		}

@@ -32,6 +32,15 @@ namespace SPMT.Tests
 
 			Scherm.Veld<ComboBox>(f, "Tijdstip").SelectedIndex = 0;
 			Assert.Equal("0 seizoenen / 14 dagen", lv.Items[0].SubItems[5].Text);
+
+			// een bewaarde plaats zonder kolombreedtes: het scherm opent met zijn eigen kolommen
+			foreach (string sleutel in new[] { "Left", "Top", "Width", "Height" })
+				CGlobals.IniFile.IniWriteValue("Controls", "frmStaff_" + sleutel, "300");
+			int breedte = lv.Columns[0].Width;
+			Scherm.Klik(Scherm.Veld<RestoreState>(f, "m_windowState"), "OnLoad");
+			Assert.Equal(300, f.Left);
+			Assert.Equal(breedte, lv.Columns[0].Width);
+			System.IO.File.Delete(CGlobals.IniFile.path);
 		}
 
 		[Fact]

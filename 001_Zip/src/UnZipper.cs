@@ -23,16 +23,19 @@ namespace Zip
 		/// </summary>
 		public UnZipper( string filename)
 		{
+			FileStream OpenStream = null;
 			try
 			{	
 				// If the file cannot be opened, the error is only traced and m_zfZipFile stays
 				// null. Later calls then fail and return false or null.
-				FileStream OpenStream = File.Open(filename, FileMode.Open, FileAccess.Read);
+				OpenStream = File.Open(filename, FileMode.Open, FileAccess.Read);
 				m_zfZipFile = new ZipFile( OpenStream );
 			}
 			catch(Exception ex)			
 			{				
 				Trace.WriteLine(ex.Message);
+				if (OpenStream != null)
+					OpenStream.Close();
 				m_zfZipFile = null;
 			}
 		}
@@ -48,16 +51,20 @@ namespace Zip
 		public bool ExtractAll( string destDir )
 		{
 			Stream ada = null;
+			FileStream streamWriter = null;
 			try
 			{
 				foreach (ZipEntry ze in m_zfZipFile)
 				{
+					// A directory entry has no file to write.
+					if (!ze.IsFile)
+						continue;
 					ada = m_zfZipFile.GetInputStream(ze);				
 					
 					// Only the file name part of each entry is kept, so entries with the same name
 					// in different folders overwrite each other. destDir is joined by plain
 					// concatenation, so it needs a trailing separator.
-					FileStream streamWriter = File.Create(destDir + Path.GetFileName(ze.Name));
+					streamWriter = File.Create(destDir + Path.GetFileName(ze.Name));
 					int size = 2048;
 					byte[] data = new byte[2048];
 
@@ -76,6 +83,7 @@ namespace Zip
 						}
 					}
 					streamWriter.Close();					
+					ada.Close();
 				}	
 
 				return true;
@@ -83,8 +91,13 @@ namespace Zip
 			catch(Exception ex)
 			{
 				Trace.WriteLine(ex.Message);
-				// After any failure the archive reference is dropped, so every later call on this
-				// instance fails.
+				if (streamWriter != null)
+					streamWriter.Close();
+				if (ada != null)
+					ada.Close();
+				// After any failure the archive is closed and its reference dropped, so every
+				// later call on this instance fails.
+				Close();
 				m_zfZipFile = null;
 				return false;
 			}
@@ -119,6 +132,7 @@ namespace Zip
 			catch(Exception ex)
 			{
 				Trace.WriteLine(ex.Message);
+				Close();
 				m_zfZipFile = null;
 				return null;
 			}

@@ -120,10 +120,9 @@ namespace Forms
                         string test2 = ((ListViewItem) y).SubItems[col].Text;
                         int index1 = ReTranslatePosition(test1);
                         int index2 = ReTranslatePosition(test2);
-                        // Only x's code is checked: if x is a position and y is not, y ranks -1
-                        // and sorts before x when ascending, while the reverse pair compares as
-                        // text, so mixed columns may not order consistently.
-                        if (index1 != -1)
+                        // Text that is no position code ranks -1, so it sorts before every
+                        // position when ascending, whichever of the two it is.
+                        if (index1 != -1 || index2 != -1)
                         {
                             if (vanKnG)
                             {

@@ -1304,7 +1304,8 @@ namespace Forms
 		private void frmMain_Load(object sender, System.EventArgs e)
 		{
 			// Manager
-			userName.Text = CGlobals.GetCrtTijdslot().Manager.Login;
+			if (CGlobals.GetCrtTijdslot().Manager != null)
+				userName.Text = CGlobals.GetCrtTijdslot().Manager.Login;
 			// Any "apos;" in the login is turned into an apostrophe before the name is shown.
 			userName.Text = userName.Text.Replace("apos;", "'");
 

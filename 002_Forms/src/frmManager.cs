@@ -1369,6 +1369,13 @@ namespace Forms
 					this.CurBuys.Text = "";
 					this.CurSells.Text = "";
 					this.gbWedstrijden.Text += "";
+					this.TotGames.Text = "";
+					this.Won.Text = "";
+					this.Lost.Text = "";
+					this.Draw.Text = "";
+					this.PercWon.Text = "";
+					this.PercLost.Text = "";
+					this.PercDraw.Text = "";
 				}	// if manager
 			} catch (Exception ex){
 				CGlobals.WriteToLog(LogType.Error, "Error: " + ex.Message);
@@ -1381,7 +1388,8 @@ namespace Forms
 				m_manager = CGlobals.GetCrtTijdslot().Manager;
 				// This runs before LoadTijdsloten, so the heading names the current slot's
 				// manager. The later selection does not change it.
-				this.gbWedstrijden.Text += " " + m_manager.Login + MultiLang.ml.ml_string(272, " als manager");
+				if (m_manager != null)
+					this.gbWedstrijden.Text += " " + m_manager.Login + MultiLang.ml.ml_string(272, " als manager");
 
 				// Tijdstipboxen vullen
 				LoadTijdsloten();

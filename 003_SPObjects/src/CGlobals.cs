@@ -55,7 +55,7 @@ namespace SPObjects
 			// regular font.
 			try
 			{
-				m_stdfont = new Font(IniFile.IniReadValue("Main", "FontName"), Int32.Parse(IniFile.IniReadValue("Main", "FontSize")));
+				m_stdfont = new Font(IniFile.IniReadValue("Main", "FontName"), Single.Parse(IniFile.IniReadValue("Main", "FontSize")));
 				AddStyleToFont(ref m_stdfont, IniFile.IniReadValue("Main", "FontStyle"));
 			}
 			catch

@@ -61,7 +61,7 @@ namespace SPObjects
 
 			if(Login != "")	// inlog via GUI
 			{
-				request = (HttpWebRequest) WebRequest.Create(URL + "?login="+Login+"&pw="+Pw+"&sptdid=YOUR_APP_ID&sptdpw=YOUR_APP_PASSWORD");
+				request = (HttpWebRequest) WebRequest.Create(URL + "?login="+Uri.EscapeDataString(Login)+"&pw="+Uri.EscapeDataString(Pw)+"&sptdid=YOUR_APP_ID&sptdpw=YOUR_APP_PASSWORD");
 				response = null;
 			}
 			else	// inlog via command line
@@ -69,13 +69,15 @@ namespace SPObjects
 				string user = CGlobals.IniFile.IniReadValue("Login", "lastUser");
 				string pass = CGlobals.IniFile.IniReadValue("Login", "pass_" + user.ToLower());
 
-				request = (HttpWebRequest) WebRequest.Create(URL + "?login=" + user + "&pw=" + pass + "&sptdid=YOUR_APP_ID&sptdpw=YOUR_APP_PASSWORD");
+				request = (HttpWebRequest) WebRequest.Create(URL + "?login=" + Uri.EscapeDataString(user) + "&pw=" + Uri.EscapeDataString(pass) + "&sptdid=YOUR_APP_ID&sptdpw=YOUR_APP_PASSWORD");
 				response = null;
 			}
 			
 			request.KeepAlive = false;
 			request.UserAgent = "something";
-			CGlobals.IniFile.IniWriteValue("Main", "URL", URL);
+			// Een run vanaf de command line laat de ingestelde URL staan.
+			if(!commandline)
+				CGlobals.IniFile.IniWriteValue("Main", "URL", URL);
 
 			try
 			{

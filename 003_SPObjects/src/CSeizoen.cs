@@ -36,7 +36,7 @@ namespace SPObjects
 
 		/// <summary>
 		/// Writes the whole season, with its timeslots, to strFile as UTF-8 XML. It returns true or
-		/// throws, and never returns false. If Serialize throws, the writer is not closed.
+		/// throws, and never returns false. If Serialize throws, the writer is still closed.
 		/// </summary>
 		public bool ToXML(string strFile)
 		{
@@ -44,9 +44,15 @@ namespace SPObjects
 			// Create an XmlTextWriter.
 			XmlTextWriter writer = new XmlTextWriter(strFile, Encoding.UTF8);
 			// Serialize using the XmlTextWriter.
-			x.Serialize(writer, this);
-			writer.Flush();
-			writer.Close();
+			try
+			{
+				x.Serialize(writer, this);
+				writer.Flush();
+			}
+			finally
+			{
+				writer.Close();
+			}
 			return true;
 		}
 

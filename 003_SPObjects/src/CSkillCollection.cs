@@ -70,6 +70,8 @@ namespace SPObjects
 			while ((i<this.Count)&&(this[i].Naam != naam))
 				i++;
 
+			if (i == this.Count)
+				return null;
 			return this[i];
 		}
 

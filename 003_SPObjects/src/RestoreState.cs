@@ -194,9 +194,11 @@ namespace SPObjects{
                                 int i = 0; int _width = 0;
                                 foreach (ColumnHeader header in lv.Columns)
                                 {
-                                    _width = int.Parse(CGlobals.IniFile.IniReadValue("Controls", colNameString + "_ColumnWidth" + i.ToString()));
+                                    // A column without a saved width keeps its own.
+                                    bool bewaard = int.TryParse(CGlobals.IniFile.IniReadValue("Controls", colNameString + "_ColumnWidth" + i.ToString()), out _width);
                                     i++;
-                                    header.Width = _width;
+                                    if (bewaard)
+                                        header.Width = _width;
                                 }
                             }
                         }
@@ -208,9 +210,10 @@ namespace SPObjects{
                         int i = 0; int _width = 0;
                         foreach (ColumnHeader header in lv.Columns)
                         {
-                            _width = int.Parse(CGlobals.IniFile.IniReadValue("Controls", colNameString + "_ColumnWidth" + i.ToString()));
+                            bool bewaard = int.TryParse(CGlobals.IniFile.IniReadValue("Controls", colNameString + "_ColumnWidth" + i.ToString()), out _width);
                             i++;
-                            header.Width = _width;
+                            if (bewaard)
+                                header.Width = _width;
                         }
                     }
                 }

@@ -17,7 +17,8 @@ namespace MultiLang
 
         public static string ml_string(int StringID, string Text)
         {
-            return ResMgr.GetString(StringID.ToString());
+            // Without an entry for the ID the given text is shown.
+            return ResMgr.GetString(StringID.ToString()) ?? Text;
         }
 
         public static string ml_resource(int StringID)

@@ -353,7 +353,7 @@ namespace SPMgtTool
 															loadFile((string)filelist.GetByIndex(filelist.Count - 2), ((string)filelist.GetByIndex(filelist.Count - 2)).Replace("spt", "xml").Replace(data_path, ""), loader);
 															loadFile((string)filelist.GetByIndex(filelist.Count - 1), ((string)filelist.GetByIndex(filelist.Count - 1)).Replace("spt", "xml").Replace(data_path, ""), loader);
 														}
-														else
+														else if (filelist.Count == 1)
 														{
 															loadFile((string)filelist.GetByIndex(filelist.Count - 1), ((string)filelist.GetByIndex(filelist.Count - 1)).Replace("spt", "xml").Replace(data_path, ""), loader);
 														}
@@ -677,6 +677,7 @@ namespace SPMgtTool
 		{
 			if (File.Exists(ZipName))
 			{
+				UnZipper unzipper = null;
 				try
 				{
 					if (CGlobals.ManagementTool == null)
@@ -684,7 +685,7 @@ namespace SPMgtTool
 						CGlobals.ManagementTool = new CManagementTool();
 					}
 
-					UnZipper unzipper = new UnZipper(ZipName);
+					unzipper = new UnZipper(ZipName);
 					Stream stream = unzipper.GetFromName(FileName);
 					XmlSerializer formatter = new XmlSerializer(typeof(CSeizoen));
 					stream.Position = 0;
@@ -696,6 +697,10 @@ namespace SPMgtTool
 				}
 				catch (Exception ex)
 				{
+					if (unzipper != null)
+					{
+						unzipper.Close();
+					}
 					CGlobals.Logger.WriteLine(LogType.Critical, ex.Message);
 				}
 			}
