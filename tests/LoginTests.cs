@@ -10,7 +10,6 @@ using System.Threading;
 using System.Windows.Forms;
 using Forms;
 using SPObjects;
-using Zip;
 using Xunit;
 
 namespace SPMT.Tests
@@ -91,6 +90,11 @@ namespace SPMT.Tests
 			File.Delete(CGlobals.IniFile.path);
 		}
 
+		private static MethodInfo Programma(string naam)
+		{
+			return typeof(frmMain).Assembly.GetType("SPMgtTool.Application").GetMethod(naam, BindingFlags.NonPublic | BindingFlags.Static);
+		}
+
 		/// <summary>
 		/// Starts the program as a user does: login with "Geen nieuwe gegevens ophalen" and "Enkel de
 		/// laatste seizoenen laden". Gives the windows that came up after it.
@@ -101,7 +105,7 @@ namespace SPMT.Tests
 				"Login/NrOfUsers=1", "Login/user1=demo", "Login/lastUser=demo", "Login/pass_demo=geheim", "Login/OnlyLastSeasons=true" })
 				CGlobals.IniFile.IniWriteValue(regel.Split('/')[0], regel.Split('/', '=')[1], regel.Split('=')[1]);
 			CGlobals.ManagementTool = null;
-			return Scherm.Vensters(() => typeof(frmMain).Assembly.GetType("SPMgtTool.Application").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new string[0] }),
+			return Scherm.Vensters(() => Programma("Main").Invoke(null, new object[] { new string[0] }),
 				f =>
 				{
 					frmLogin login = f as frmLogin;
@@ -125,16 +129,8 @@ namespace SPMT.Tests
 			Directory.CreateDirectory(data);
 			foreach (int nr in new[] { 10, 11, 12 })
 			{
-				// zoals Application.saveSeizoen
-				string naam = data + "SPMgtTool_Seizoen" + nr + "_4242";
 				seizoen.Nr = nr;
-				seizoen.ToXML(naam + ".xml");
-				Zipper z = new Zipper(naam + ".spt");
-				FileStream fs = new FileStream(naam + ".xml", FileMode.Open);
-				z.AddToZip(fs, Path.GetFileName(naam + ".xml"));
-				fs.Close();
-				File.Delete(naam + ".xml");
-				z.DoZip();
+				Programma("saveSeizoen").Invoke(null, new object[] { "SPMgtTool_Seizoen" + nr + "_4242", data, seizoen });
 			}
 
 			Assert.Equal(new[] { "frmMain" }, Start());
