@@ -178,7 +178,7 @@ namespace Forms
 		/// <summary>
 		/// The totals of the career, the goals of the season and the containers that no other part sets up.
 		/// </summary>
-		private void InitializeComponentPart3()
+		private void InitializeTotaalEnSeizoen()
 		{
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(frmCompetitie));
 			// 

@@ -3,7 +3,7 @@ using System;
 namespace Forms {
     public partial class frmCompetitie : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart5() {
+        private void InitializeGrafiekEnFormulier() {
             System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(frmCompetitie));
             this.rbRanking.CheckAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("rbRanking.CheckAlign")));
             this.rbRanking.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("rbRanking.Dock")));

@@ -10,7 +10,7 @@ namespace Forms
 		/// <summary>
 		/// Layout comes from the form's resources; a missing value-type entry throws when unboxed.
 		/// </summary>
-		private void InitializeComponentPart2()
+		private void InitializeCompetitie()
 		{
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(frmCompetitie));
 			// 
