@@ -40,9 +40,9 @@ namespace SPObjects
 		{
 			// The date form is used only when ShowDate is on and a real date was stored.
 			if (CGlobals.ShowDate && m_datum != m_defaultDate)
-				return "S: "+ ((int)m_seizoen).ToString() + "|"+((int)this.BerekenDag()).ToString() +" - " + m_datum.ToShortDateString() + " - "+((int)this.BerekenUur()).ToString() + ":00";
+				return "S: "+ m_seizoen.ToString() + "|"+this.BerekenDag().ToString() +" - " + m_datum.ToShortDateString() + " - "+this.BerekenUur().ToString() + ":00";
 			else
-				return "S: "+ ((int)m_seizoen).ToString() + " | D: "+((int)this.BerekenDag()).ToString() +" / "+((int)this.BerekenUur()).ToString()+":00";
+				return "S: "+ m_seizoen.ToString() + " | D: "+this.BerekenDag().ToString() +" / "+this.BerekenUur().ToString()+":00";
 		}
 
 		public DateTime DefaultDate()
@@ -53,9 +53,9 @@ namespace SPObjects
 		public string GenereerKorteString()
 		{
 			if (CGlobals.ShowDate  && m_datum != m_defaultDate)
-				return ((int)m_seizoen).ToString() + " - " + m_datum.Date.Day.ToString() + "/" + m_datum.Date.Month.ToString() + "-" + ((int)this.BerekenUur()).ToString() + ":00";
+				return m_seizoen.ToString() + " - " + m_datum.Date.Day.ToString() + "/" + m_datum.Date.Month.ToString() + "-" + this.BerekenUur().ToString() + ":00";
 			else
-				return ((int)m_seizoen).ToString() + " | "+((int)this.BerekenDag()).ToString() +" "+((int)this.BerekenUur()).ToString()+":00";
+				return m_seizoen.ToString() + " | "+this.BerekenDag().ToString() +" "+this.BerekenUur().ToString()+":00";
 		}
 
 		/// <summary>
