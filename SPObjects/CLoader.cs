@@ -88,8 +88,8 @@ namespace SPObjects
 			{
 				try
 				{
-					CGlobals.WriteToLog(LogType.Info, "Waarschijnlijk geen connectie: " + e.Message.ToString());
-					CGlobals.WriteToLog(LogType.Info, "Waarschijnlijk geen connectie: " + e.InnerException.Message.ToString());
+					CGlobals.WriteToLog(LogType.Info, "Waarschijnlijk geen connectie: " + e.Message);
+					CGlobals.WriteToLog(LogType.Info, "Waarschijnlijk geen connectie: " + e.InnerException.Message);
 					response = null;
 				}
 				catch
