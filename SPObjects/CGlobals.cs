@@ -68,7 +68,7 @@ namespace SPObjects
 			m_titlefont = new Font(fontstring, 14, FontStyle.Regular, GraphicsUnit.Pixel);
 			m_underlinefont = new Font(fontstring, 8.25f, FontStyle.Underline, GraphicsUnit.Point, ((Byte)(0)));
 			m_largefont = new Font(fontstring, 16, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
-			m_titlebtnfont = new Font(titlefontstring, 10F, ((FontStyle)(FontStyle.Bold)), GraphicsUnit.Pixel);
+			m_titlebtnfont = new Font(titlefontstring, 10F, FontStyle.Bold, GraphicsUnit.Pixel);
             m_showDate = true;
 			m_utils = new CUtils();
         }
@@ -499,8 +499,7 @@ namespace SPObjects
         {
             get
             {
-                Font retval = new Font(m_titlebtnfont, FontStyle.Underline);
-                return retval;
+                return new Font(m_titlebtnfont, FontStyle.Underline);
             }
         }
 
