@@ -47,8 +47,7 @@ namespace SPObjects
                     aantal++;
                 }
             }
-            double res = (double)skill / (double)aantal;
-            return res;
+            return (double)skill / (double)aantal;
         }
 
         public ArrayList GetTijdslotenLijst()
