@@ -74,7 +74,7 @@ namespace SPObjects
 			prestatie -= nadeelIO / 20.0;
 
 			//leeftijd
-			if (positie == 0)
+			if (positie == Constants.GK)
 			{
 				// Leeftijdscoefficient van doelman
 				if (leeftijd > 34)
