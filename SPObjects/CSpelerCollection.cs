@@ -95,7 +95,7 @@ namespace SPObjects
 
             public int Compare(object x, object y)
             {
-                if (sort_order == 0)
+                if (sort_order == Constants.GESCHATTEPRESTATIE)
                 {
                     CSpeler X = (CSpeler)x;
                     CSpeler Y = (CSpeler)y;
@@ -115,7 +115,7 @@ namespace SPObjects
                         return 1;
                     }
                 }
-                else if (sort_order == 2) //Rating (huidige && Doelman<35)
+                else if (sort_order == Constants.RATING) //Rating (huidige && Doelman<35)
                 {
                     CSpeler X = (CSpeler)x;
                     CSpeler Y = (CSpeler)y;
@@ -125,19 +125,19 @@ namespace SPObjects
                     rating1 = X.Rating;
                     rating2 = Y.Rating;
 
-                    if (X.Positie != 0 && X.Leeftijd > 34)
+                    if (X.Positie != Constants.GK && X.Leeftijd > 34)
                     {
                         rating1 = rating1 - 5;
                     }
-                    if (Y.Positie != 0 && Y.Leeftijd > 34)
+                    if (Y.Positie != Constants.GK && Y.Leeftijd > 34)
                     {
                         rating2 = rating2 - 5;
                     }
-                    if (X.Positie == 0 && X.Leeftijd >= 23)
+                    if (X.Positie == Constants.GK && X.Leeftijd >= 23)
                     {
                         rating1 = rating1 + 5;
                     }
-                    if (Y.Positie == 0 && Y.Leeftijd >= 23)
+                    if (Y.Positie == Constants.GK && Y.Leeftijd >= 23)
                     {
                         rating2 = rating2 + 5;
                     }
@@ -156,7 +156,7 @@ namespace SPObjects
                     }
                 }
 
-                else if( sort_order == 1)
+                else if( sort_order == Constants.GESCHATTEBESTEPRESTATIE)
                 {
                     CSpeler X = (CSpeler)x;
                     CSpeler Y = (CSpeler)y;
@@ -176,7 +176,7 @@ namespace SPObjects
                         return 1;
                     }
                 }
-                else if (sort_order == 3)
+                else if (sort_order == Constants.BESTEPRESTATIE)
                 {
                     CSpeler X = (CSpeler)x;
                     CSpeler Y = (CSpeler)y;
