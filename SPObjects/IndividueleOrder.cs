@@ -95,7 +95,7 @@ namespace SPObjects
 			if(m_speler.IsDefence())
 			{
 				//dekking in het middenveld, geen individuele order
-				if(m_speler.Positie == 3)
+				if(m_speler.Positie == Constants.SW)
 				{
 					m_order = Constants.NORMAAL;
 				}
@@ -117,7 +117,7 @@ namespace SPObjects
 										((1/factor_nadeel) * spelopbouw2);
 
 					//flanken
-					if((m_speler.Positie == 4)||(m_speler.Positie == 1))
+					if((m_speler.Positie == Constants.RB)||(m_speler.Positie == Constants.LB))
 					{
 						int flanken1 = sp2 + sp1;
 						int flanken2 = sp5 + sp6;
@@ -175,7 +175,7 @@ namespace SPObjects
 				double res5 = ((1/factor_voordeel) * som2) - ((1/factor_nadeel) * som1);
 
 				//flanken
-				if((m_speler.Positie == 7)||(m_speler.Positie == 5))//zitten op flank
+				if((m_speler.Positie == Constants.RM)||(m_speler.Positie == Constants.LM))//zitten op flank
 				{
 					int som3 = sp6 + sp3;
 					int som4 = sp9 + sp4;
@@ -233,7 +233,7 @@ namespace SPObjects
 				double vr1 = ((1/factor_voordeel)* nad3) - ((1/factor_nadeel)* nad2);
 
 				//targetman
-				if(m_speler.Positie == 9)
+				if(m_speler.Positie == Constants.CF)
 				{
 					int som1 = sp10 + sp1;
 					int som2 = sp2 + sp6;
