@@ -70,13 +70,13 @@ namespace SPObjects
 			if(m_speler.IsKeeper())
 			{
 				//meespelen
-				int sp1 = m_speler.Skills.GetSkillByName("SPSkill1").Waarde;
-				int sp2 = m_speler.Skills.GetSkillByName("Snelheid").Waarde;
-				int sp3 = m_speler.Skills.GetSkillByName("SPSkill2").Waarde;
-				int sp4 = m_speler.Skills.GetSkillByName("Skill1").Waarde;
+				int spskill1 = m_speler.Skills.GetSkillByName("SPSkill1").Waarde;
+				int snelheid = m_speler.Skills.GetSkillByName("Snelheid").Waarde;
+				int spskill2 = m_speler.Skills.GetSkillByName("SPSkill2").Waarde;
+				int skill1 = m_speler.Skills.GetSkillByName("Skill1").Waarde;
 
-				int som1 = sp1 + sp2;
-				int som2 = sp3 + sp4;
+				int som1 = spskill1 + snelheid;
+				int som2 = spskill2 + skill1;
 
 				double res1 = ((1/factor_voordeel) * som1) -
 					(( 1/factor_nadeel) * som2);
@@ -101,17 +101,17 @@ namespace SPObjects
 				}
 				else
 				{
-					int sp1 = m_speler.Skills.GetSkillByName("Snelheid").Waarde;
-					int sp2 = m_speler.Skills.GetSkillByName("Skill1").Waarde;
-					int sp3 = m_speler.Skills.GetSkillByName("Skill2").Waarde;
-					int sp4 = m_speler.Skills.GetSkillByName("Skill3").Waarde;
-					int sp5 = m_speler.Skills.GetSkillByName("Skill4").Waarde;
-					int sp6 = m_speler.Skills.GetSkillByName("SPSkill1").Waarde;
-					int sp7 = m_speler.Skills.GetSkillByName("SPSkill2").Waarde;
+					int snelheid = m_speler.Skills.GetSkillByName("Snelheid").Waarde;
+					int skill1 = m_speler.Skills.GetSkillByName("Skill1").Waarde;
+					int skill2 = m_speler.Skills.GetSkillByName("Skill2").Waarde;
+					int skill3 = m_speler.Skills.GetSkillByName("Skill3").Waarde;
+					int skill4 = m_speler.Skills.GetSkillByName("Skill4").Waarde;
+					int spskill1 = m_speler.Skills.GetSkillByName("SPSkill1").Waarde;
+					int spskill2 = m_speler.Skills.GetSkillByName("SPSkill2").Waarde;
 
 					//spelopbouw (defence staan hier samen)
-					int spelopbouw1 = sp2;
-					int spelopbouw2 = sp7;
+					int spelopbouw1 = skill1;
+					int spelopbouw2 = spskill2;
 
 					double res6 = ((1/factor_voordeel) * spelopbouw1) -
 										((1/factor_nadeel) * spelopbouw2);
@@ -119,8 +119,8 @@ namespace SPObjects
 					//flanken
 					if((m_speler.Positie == Constants.RB)||(m_speler.Positie == Constants.LB))
 					{
-						int flanken1 = sp2 + sp1;
-						int flanken2 = sp5 + sp6;
+						int flanken1 = skill1 + snelheid;
+						int flanken2 = skill4 + spskill1;
 
 						double res2 = ((1/factor_voordeel) * flanken1) -
 										((1/factor_nadeel) * flanken2);
@@ -161,24 +161,24 @@ namespace SPObjects
 			if(m_speler.IsMidfield())
 			{
 				//passen
-				int sp3 = m_speler.Skills.GetSkillByName("Snelheid").Waarde;
-				int sp4 = m_speler.Skills.GetSkillByName("Skill1").Waarde;
-				int sp1 = m_speler.Skills.GetSkillByName("Skill2").Waarde;
-				int sp8 = m_speler.Skills.GetSkillByName("Skill3").Waarde;
-				int sp9 = m_speler.Skills.GetSkillByName("Skill4").Waarde;
-				int sp6 = m_speler.Skills.GetSkillByName("SPSkill1").Waarde;
-				int sp5 = m_speler.Skills.GetSkillByName("SPSkill2").Waarde;
+				int snelheid = m_speler.Skills.GetSkillByName("Snelheid").Waarde;
+				int skill1 = m_speler.Skills.GetSkillByName("Skill1").Waarde;
+				int skill2 = m_speler.Skills.GetSkillByName("Skill2").Waarde;
+				int skill3 = m_speler.Skills.GetSkillByName("Skill3").Waarde;
+				int skill4 = m_speler.Skills.GetSkillByName("Skill4").Waarde;
+				int spskill1 = m_speler.Skills.GetSkillByName("SPSkill1").Waarde;
+				int spskill2 = m_speler.Skills.GetSkillByName("SPSkill2").Waarde;
 
-				int som2 = sp6 + sp5;
-				int som1 = sp4 + sp1;
+				int som2 = spskill1 + spskill2;
+				int som1 = skill1 + skill2;
 
 				double res5 = ((1/factor_voordeel) * som2) - ((1/factor_nadeel) * som1);
 
 				//flanken
 				if((m_speler.Positie == Constants.RM)||(m_speler.Positie == Constants.LM))//zitten op flank
 				{
-					int som3 = sp6 + sp3;
-					int som4 = sp9 + sp4;
+					int som3 = spskill1 + snelheid;
+					int som4 = skill4 + skill1;
 					double res6 = ((1/factor_voordeel) * som3) - ((1/factor_nadeel) * som4);
 
 					if((res6 > res5) && (res6 > 0))
@@ -213,21 +213,21 @@ namespace SPObjects
 			//offense
 			if(m_speler.IsOffence())
 			{
-				int sp3 = m_speler.Skills.GetSkillByName("Snelheid").Waarde;
-				int sp4 = m_speler.Skills.GetSkillByName("Skill1").Waarde;
-				int sp2 = m_speler.Skills.GetSkillByName("Skill2").Waarde;
-				int sp9 = m_speler.Skills.GetSkillByName("Skill3").Waarde;
-				int sp10 = m_speler.Skills.GetSkillByName("Skill4").Waarde;
-				int sp1 = m_speler.Skills.GetSkillByName("SPSkill1").Waarde;
-				int sp6 = m_speler.Skills.GetSkillByName("SPSkill2").Waarde;
+				int snelheid = m_speler.Skills.GetSkillByName("Snelheid").Waarde;
+				int skill1 = m_speler.Skills.GetSkillByName("Skill1").Waarde;
+				int skill2 = m_speler.Skills.GetSkillByName("Skill2").Waarde;
+				int skill3 = m_speler.Skills.GetSkillByName("Skill3").Waarde;
+				int skill4 = m_speler.Skills.GetSkillByName("Skill4").Waarde;
+				int spskill1 = m_speler.Skills.GetSkillByName("SPSkill1").Waarde;
+				int spskill2 = m_speler.Skills.GetSkillByName("SPSkill2").Waarde;
 
 
 				//2 nadelen die niet volledig berekend zitten
-				int nad1 = sp1 + sp4;
-				int nad2 = sp2;
-				int nad3 = sp9;
+				int nad1 = spskill1 + skill1;
+				int nad2 = skill2;
+				int nad3 = skill3;
 
-				int gbsom4 = sp6 + sp2;
+				int gbsom4 = spskill2 + skill2;
 
 				double res1 = ((1/factor_voordeel)* gbsom4) - ((1/factor_nadeel)* nad1);
 				double vr1 = ((1/factor_voordeel)* nad3) - ((1/factor_nadeel)* nad2);
@@ -235,8 +235,8 @@ namespace SPObjects
 				//targetman
 				if(m_speler.Positie == Constants.CF)
 				{
-					int som1 = sp10 + sp1;
-					int som2 = sp2 + sp6;
+					int som1 = skill4 + spskill1;
+					int som2 = skill2 + spskill2;
 
 					double res2 = ((1/factor_voordeel) * som1) - ((1/factor_nadeel) * som2);
 
