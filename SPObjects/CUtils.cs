@@ -47,8 +47,7 @@ namespace SPObjects
 			double resultaat = 0;
 
 			//Eerst achterban * fantevredenheid
-			double res1 = ((double)achterban) * ((double)fantevredenheid) / 100;
-			resultaat = res1;
+			resultaat = ((double)achterban) * fantevredenheid / 100;
 
 			switch (weer)
 			{
