@@ -55,8 +55,7 @@ namespace SPObjects
 				return "null";
 			else if(Verjaardag + 1 > datum_nu)
 			{
-				int verschil = (this.Verjaardag + 1) - datum_nu;
-				int verschilinDagen = verschil;
+				int verschilinDagen = (this.Verjaardag + 1) - datum_nu;
 				if(referentie.Datum != referentie.DefaultDate())
 				{
 					DateTime s = referentie.Datum.AddDays(verschilinDagen); 
