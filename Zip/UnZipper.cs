@@ -50,7 +50,7 @@ namespace Zip
 		/// </summary>
 		public bool ExtractAll( string destDir )
 		{
-			Stream ada = null;
+			Stream entryStream = null;
 			FileStream streamWriter = null;
 			try
 			{
@@ -59,7 +59,7 @@ namespace Zip
 					// A directory entry has no file to write.
 					if (!ze.IsFile)
 						continue;
-					ada = m_zfZipFile.GetInputStream(ze);				
+					entryStream = m_zfZipFile.GetInputStream(ze);				
 					
 					// Only the file name part of each entry is kept, so entries with the same name
 					// in different folders overwrite each other. destDir is joined by plain
@@ -72,7 +72,7 @@ namespace Zip
 					{
 						// size is reused as the request length. After a short read, later reads
 						// ask for no more than that many bytes.
-						size = ada.Read(data, 0, size);
+						size = entryStream.Read(data, 0, size);
 						if (size > 0) 
 						{
 							streamWriter.Write(data, 0, size);
@@ -83,7 +83,7 @@ namespace Zip
 						}
 					}
 					streamWriter.Close();					
-					ada.Close();
+					entryStream.Close();
 				}	
 
 				return true;
@@ -93,8 +93,8 @@ namespace Zip
 				Trace.WriteLine(ex.Message);
 				if (streamWriter != null)
 					streamWriter.Close();
-				if (ada != null)
-					ada.Close();
+				if (entryStream != null)
+					entryStream.Close();
 				// After any failure the archive is closed and its reference dropped, so every
 				// later call on this instance fails.
 				Close();
