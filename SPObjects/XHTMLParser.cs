@@ -214,10 +214,10 @@ namespace SPObjects
                 // Each player is handed over as its own OuterXml string. LoadSpeler re-parses it
                 // into a separate document, so its "//id"-style queries only see that player's
                 // elements and not those of the first player in the squad.
-                foreach (XmlNode xmlDocument in nodelist)
+                foreach (XmlNode playerNode in nodelist)
                 {
                     //Speler ophalen
-                    CSpeler speler = LoadSpeler(xmlDocument.OuterXml);
+                    CSpeler speler = LoadSpeler(playerNode.OuterXml);
                     res.Add(speler);
                 }
                 return res;
@@ -245,11 +245,11 @@ namespace SPObjects
                 XmlNodeList nodelist = root.SelectNodes("//Staff");
                 CStaffCollection res = new CStaffCollection();
 
-                foreach (XmlNode xmlDocument in nodelist)
+                foreach (XmlNode staffNode in nodelist)
                 {
                     //Stafflid ophalen
-                    CStaff stadion = LoadStaffleden(xmlDocument.OuterXml);
-                    res.Add(stadion);
+                    CStaff stafflid = LoadStafflid(staffNode.OuterXml);
+                    res.Add(stafflid);
                 }
                 return res;
             }
@@ -883,7 +883,7 @@ namespace SPObjects
         /// Builds one staff member from a single Staff fragment. Parse errors propagate to
         /// LoadStaffleden, which returns null for the whole list.
         /// </summary>
-        private CStaff LoadStaffleden(string XML)
+        private CStaff LoadStafflid(string XML)
         {
             CStaff stafflid = new CStaff();
             XmlDocument xmlDoc = new XmlDocument();
