@@ -354,8 +354,8 @@ namespace SPObjects
                 skill.Naam = "Conditie";
                 // GetNamedItem returns null when the attribute is absent. Reading .Value then
                 // throws, and that aborts the whole player list in LoadSpelers.
-                Boolean maxTene = IsTrue(con.Attributes.GetNamedItem("m").Value);
-                if (maxTene == true)
+                Boolean isMax = IsTrue(con.Attributes.GetNamedItem("m").Value);
+                if (isMax == true)
                 {
                     skill.MaxWaarde = skill.Waarde;
                 }
@@ -388,8 +388,8 @@ namespace SPObjects
                 skill.Naam = "Snelheid";
                 // Same rule as for Conditie: "0" means take the maximum from the previous slot,
                 // and anything else means the current value is the maximum.
-                Boolean maxTene = IsTrue(sp.Attributes.GetNamedItem("m").Value);
-                if (maxTene == true)
+                Boolean isMax = IsTrue(sp.Attributes.GetNamedItem("m").Value);
+                if (isMax == true)
                 {
                     skill.MaxWaarde = skill.Waarde;
                 }
@@ -419,8 +419,8 @@ namespace SPObjects
                 skill.Naam = "Balcontrole";
                 // Same carry-over rule. The lookup name "Balcontrole" must match the Naam set
                 // above.
-                Boolean maxTene = IsTrue(bc.Attributes.GetNamedItem("m").Value);
-                if (maxTene == true)
+                Boolean isMax = IsTrue(bc.Attributes.GetNamedItem("m").Value);
+                if (isMax == true)
                 {
                     skill.MaxWaarde = skill.Waarde;
                 }
@@ -449,8 +449,8 @@ namespace SPObjects
                 skill.Waarde = Int32.Parse(sk1.InnerText);
                 skill.Naam = "Skill1";
                 // Same carry-over rule. The lookup name "Skill1" must match the Naam set above.
-                Boolean maxTene = IsTrue(sk1.Attributes.GetNamedItem("m").Value);
-                if (maxTene == true)
+                Boolean isMax = IsTrue(sk1.Attributes.GetNamedItem("m").Value);
+                if (isMax == true)
                 {
                     skill.MaxWaarde = skill.Waarde;
                 }
@@ -479,8 +479,8 @@ namespace SPObjects
                 skill.Waarde = Int32.Parse(sk2.InnerText);
                 skill.Naam = "Skill2";
                 // Same carry-over rule. The lookup name "Skill2" must match the Naam set above.
-                Boolean maxTene = IsTrue(sk2.Attributes.GetNamedItem("m").Value);
-                if (maxTene == true)
+                Boolean isMax = IsTrue(sk2.Attributes.GetNamedItem("m").Value);
+                if (isMax == true)
                 {
                     skill.MaxWaarde = skill.Waarde;
                 }
@@ -509,8 +509,8 @@ namespace SPObjects
                 skill.Waarde = Int32.Parse(sk3.InnerText);
                 skill.Naam = "Skill3";
                 // Same carry-over rule. The lookup name "Skill3" must match the Naam set above.
-                Boolean maxTene = IsTrue(sk3.Attributes.GetNamedItem("m").Value);
-                if (maxTene == true)
+                Boolean isMax = IsTrue(sk3.Attributes.GetNamedItem("m").Value);
+                if (isMax == true)
                 {
                     skill.MaxWaarde = skill.Waarde;
                 }
@@ -539,8 +539,8 @@ namespace SPObjects
                 skill.Waarde = Int32.Parse(sk4.InnerText);
                 skill.Naam = "Skill4";
                 // Same carry-over rule. The lookup name "Skill4" must match the Naam set above.
-                Boolean maxTene = IsTrue(sk4.Attributes.GetNamedItem("m").Value);
-                if (maxTene == true)
+                Boolean isMax = IsTrue(sk4.Attributes.GetNamedItem("m").Value);
+                if (isMax == true)
                 {
                     skill.MaxWaarde = skill.Waarde;
                 }
@@ -570,8 +570,8 @@ namespace SPObjects
                 skill.Naam = "SPSkill1";
                 // Same carry-over rule. The stored name is "SPSkill1", which differs from the
                 // element name ssk1; the lookup must use the stored name.
-                Boolean maxTene = IsTrue(ssk1.Attributes.GetNamedItem("m").Value);
-                if (maxTene == true)
+                Boolean isMax = IsTrue(ssk1.Attributes.GetNamedItem("m").Value);
+                if (isMax == true)
                 {
                     skill.MaxWaarde = skill.Waarde;
                 }
@@ -600,8 +600,8 @@ namespace SPObjects
                 skill.Waarde = Int32.Parse(ssk2.InnerText);
                 skill.Naam = "SPSkill2";
                 // Same carry-over rule, stored and looked up as "SPSkill2".
-                Boolean maxTene = IsTrue(ssk2.Attributes.GetNamedItem("m").Value);
-                if (maxTene == true)
+                Boolean isMax = IsTrue(ssk2.Attributes.GetNamedItem("m").Value);
+                if (isMax == true)
                 {
                     skill.MaxWaarde = skill.Waarde;
                 }
