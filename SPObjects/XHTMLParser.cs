@@ -1448,14 +1448,12 @@ namespace SPObjects
 
                 //Club rating
                 XmlNode rat = root.SelectSingleNode("//rat");
-                Int32 clubRateTemp;
                 if (rat != null)
                 {
                     // The raw rating is an integer scaled by ten. For example, 57 becomes 5.7. The
                     // cast to double happens before the division, so the decimal is kept; 57 / 10
                     // in integer division would give 5.
-                    clubRateTemp = Int32.Parse(rat.InnerText);
-                    club.Rating = (double)clubRateTemp / 10;
+                    club.Rating = (double)Int32.Parse(rat.InnerText) / 10;
                 }
 
                 //Bekerdeelname
@@ -1474,13 +1472,11 @@ namespace SPObjects
 
                 //Spirit
                 XmlNode spirit = root.SelectSingleNode("//spirit");
-                Int32 spiritTemp;
                 if (spirit != null)
                 {
                     // Spirit uses the same scaling by ten; a raw 83 becomes 8.3. If the element is
                     // missing, Spirit keeps the default of CClub.
-                    spiritTemp = Int32.Parse(spirit.InnerText);
-                    club.Spirit = (double)spiritTemp / 10;
+                    club.Spirit = (double)Int32.Parse(spirit.InnerText) / 10;
                 }
 
                 //Huidige positie
