@@ -364,22 +364,22 @@ namespace Forms
 			switch(skill)
 			{
 				case "Skill1":
-					if((positie == 0))
+					if((positie == Constants.GK))
 					{
 						translated = ml.ml_string(56,"Moed");
 						break;
 					}
-					else if ((positie == 1) || (positie ==2) || (positie == 3) || (positie == 4))
+					else if ((positie == Constants.LB) || (positie ==Constants.CB) || (positie == Constants.SW) || (positie == Constants.RB))
 					{
 						translated = ml.ml_string(89,"Passen");
 						break;
 					}
-					else if ((positie == 5) || (positie == 6) || (positie == 7))
+					else if ((positie == Constants.LM) || (positie == Constants.CM) || (positie == Constants.RM))
 					{
 						translated = ml.ml_string(81,"Koppen");
 						break;
 					}
-					else if ((positie == 8) || (positie == 9) || (positie == 10))
+					else if ((positie == Constants.LF) || (positie == Constants.CF) || (positie == Constants.RF))
 					{
 						translated = ml.ml_string(89,"Passen");
 						break;
@@ -390,22 +390,22 @@ namespace Forms
 						break;
 					}
 				case "Skill2":
-					if((positie == 0))
+					if((positie == Constants.GK))
 					{
 						translated = ml.ml_string(54,"Lenigheid");
 						break;
 					}
-					else if ((positie == 1) || (positie ==2) || (positie == 3) || (positie == 4))
+					else if ((positie == Constants.LB) || (positie ==Constants.CB) || (positie == Constants.SW) || (positie == Constants.RB))
 					{
 						translated = ml.ml_string(87,"Schieten");
 						break;
 					}
-					else if ((positie == 5) || (positie == 6) || (positie == 7))
+					else if ((positie == Constants.LM) || (positie == Constants.CM) || (positie == Constants.RM))
 					{
 						translated = ml.ml_string(87,"Schieten");
 						break;
 					}
-					else if ((positie == 8) || (positie == 9) || (positie == 10))
+					else if ((positie == Constants.LF) || (positie == Constants.CF) || (positie == Constants.RF))
 					{
 						translated = ml.ml_string(79,"Tackelen");
 						break;
@@ -416,22 +416,22 @@ namespace Forms
 						break;
 					}
 				case "Skill3":
-					if((positie == 0))
+					if((positie == Constants.GK))
 					{
 						translated = ml.ml_string(52,"Sprongkracht");
 						break;
 					}
-					else if ((positie == 1) || (positie ==2) || (positie == 3) || (positie == 4))
+					else if ((positie == Constants.LB) || (positie ==Constants.CB) || (positie == Constants.SW) || (positie == Constants.RB))
 					{
 						translated = ml.ml_string(85,"Uitverdedigen");
 						break;
 					}
-					else if ((positie == 5) || (positie == 6) || (positie == 7))
+					else if ((positie == Constants.LM) || (positie == Constants.CM) || (positie == Constants.RM))
 					{
 						translated = ml.ml_string(79,"Tackelen");
 						break;
 					}
-					else if ((positie == 8) || (positie == 9) || (positie == 10))
+					else if ((positie == Constants.LF) || (positie == Constants.CF) || (positie == Constants.RF))
 					{
 						translated = ml.ml_string(75,"Spelinzicht");
 						break;
@@ -442,22 +442,22 @@ namespace Forms
 						break;
 					}
 				case "Skill4":
-					if((positie == 0))
+					if((positie == Constants.GK))
 					{
 						translated = ml.ml_string(95,"Uittrappen");
 						break;
 					}
-					else if ((positie == 1) || (positie ==2) || (positie == 3) || (positie == 4))
+					else if ((positie == Constants.LB) || (positie ==Constants.CB) || (positie == Constants.SW) || (positie == Constants.RB))
 					{
 						translated = ml.ml_string(83,"Kracht");
 						break;
 					}
-					else if ((positie == 5) || (positie == 6) || (positie == 7))
+					else if ((positie == Constants.LM) || (positie == Constants.CM) || (positie == Constants.RM))
 					{
 						translated = ml.ml_string(83,"Kracht");
 						break;
 					}
-					else if ((positie == 8) || (positie == 9) || (positie == 10))
+					else if ((positie == Constants.LF) || (positie == Constants.CF) || (positie == Constants.RF))
 					{
 						translated = ml.ml_string(83,"Kracht");
 						break;
@@ -468,22 +468,22 @@ namespace Forms
 						break;
 					}
 				case "SPSkill1":
-					if((positie == 0))
+					if((positie == Constants.GK))
 					{
 						translated = ml.ml_string(93,"Meevoetballen");
 						break;
 					}
-					else if ((positie == 1) || (positie ==2) || (positie == 3) || (positie == 4))
+					else if ((positie == Constants.LB) || (positie ==Constants.CB) || (positie == Constants.SW) || (positie == Constants.RB))
 					{
 						translated = ml.ml_string(81,"Koppen");
 						break;
 					}
-					else if ((positie == 5) || (positie == 6) || (positie == 7))
+					else if ((positie == Constants.LM) || (positie == Constants.CM) || (positie == Constants.RM))
 					{
 						translated = ml.ml_string(89,"Passen");
 						break;
 					}
-					else if ((positie == 8) || (positie == 9) || (positie == 10))
+					else if ((positie == Constants.LF) || (positie == Constants.CF) || (positie == Constants.RF))
 					{
 						translated = ml.ml_string(81,"Koppen");
 						break;
@@ -494,22 +494,22 @@ namespace Forms
 						break;
 					}
 				case "SPSkill2":
-					if((positie == 0))
+					if((positie == Constants.GK))
 					{
 						translated = ml.ml_string(91,"Reflex");
 						break;
 					}
-					else if ((positie == 1) || (positie ==2) || (positie == 3) || (positie == 4))
+					else if ((positie == Constants.LB) || (positie ==Constants.CB) || (positie == Constants.SW) || (positie == Constants.RB))
 					{
 						translated = ml.ml_string(79,"Tackelen");
 						break;
 					}
-					else if ((positie == 5) || (positie == 6) || (positie == 7))
+					else if ((positie == Constants.LM) || (positie == Constants.CM) || (positie == Constants.RM))
 					{
 						translated = ml.ml_string(77,"Spelopbouw");
 						break;
 					}
-					else if ((positie == 8) || (positie == 9) || (positie == 10))
+					else if ((positie == Constants.LF) || (positie == Constants.CF) || (positie == Constants.RF))
 					{
 						translated = ml.ml_string(87,"Schieten");
 						break;
@@ -541,22 +541,22 @@ namespace Forms
 			switch(skill)
 			{
 				case "Skill1":
-					if((s.Positie == 0))
+					if((s.Positie == Constants.GK))
 					{
 						translated = ml.ml_string(392,"Moe");
 						break;
 					}
-					else if ((s.Positie == 1) || (s.Positie ==2) || (s.Positie == 3) || (s.Positie == 4))
+					else if ((s.Positie == Constants.LB) || (s.Positie ==Constants.CB) || (s.Positie == Constants.SW) || (s.Positie == Constants.RB))
 					{
 						translated = ml.ml_string(384,"Pas");
 						break;
 					}
-					else if ((s.Positie == 5) || (s.Positie == 6) || (s.Positie == 7))
+					else if ((s.Positie == Constants.LM) || (s.Positie == Constants.CM) || (s.Positie == Constants.RM))
 					{
 						translated = ml.ml_string(383,"Kop");
 						break;
 					}
-					else if ((s.Positie == 8) || (s.Positie == 9) || (s.Positie == 10))
+					else if ((s.Positie == Constants.LF) || (s.Positie == Constants.CF) || (s.Positie == Constants.RF))
 					{
 						translated = ml.ml_string(384,"Pas");
 						break;
@@ -567,22 +567,22 @@ namespace Forms
 						break;
 					}
 				case "Skill2":
-					if((s.Positie == 0))
+					if((s.Positie == Constants.GK))
 					{
 						translated = ml.ml_string(391,"Len");
 						break;
 					}
-					else if ((s.Positie == 1) || (s.Positie ==2) || (s.Positie == 3) || (s.Positie == 4))
+					else if ((s.Positie == Constants.LB) || (s.Positie ==Constants.CB) || (s.Positie == Constants.SW) || (s.Positie == Constants.RB))
 					{
 						translated = ml.ml_string(379,"Sch");
 						break;
 					}
-					else if ((s.Positie == 5) || (s.Positie == 6) || (s.Positie == 7))
+					else if ((s.Positie == Constants.LM) || (s.Positie == Constants.CM) || (s.Positie == Constants.RM))
 					{
 						translated = ml.ml_string(379,"Sch");
 						break;
 					}
-					else if ((s.Positie == 8) || (s.Positie == 9) || (s.Positie == 10))
+					else if ((s.Positie == Constants.LF) || (s.Positie == Constants.CF) || (s.Positie == Constants.RF))
 					{
 						translated = ml.ml_string(381,"Tac");
 						break;
@@ -593,22 +593,22 @@ namespace Forms
 						break;
 					}
 				case "Skill3":
-					if((s.Positie == 0))
+					if((s.Positie == Constants.GK))
 					{
 						translated = ml.ml_string(390,"Spk");
 						break;
 					}
-					else if ((s.Positie == 1) || (s.Positie ==2) || (s.Positie == 3) || (s.Positie == 4))
+					else if ((s.Positie == Constants.LB) || (s.Positie ==Constants.CB) || (s.Positie == Constants.SW) || (s.Positie == Constants.RB))
 					{
 						translated = ml.ml_string(389,"Uv");
 						break;
 					}
-					else if ((s.Positie == 5) || (s.Positie == 6) || (s.Positie == 7))
+					else if ((s.Positie == Constants.LM) || (s.Positie == Constants.CM) || (s.Positie == Constants.RM))
 					{
 						translated = ml.ml_string(381,"Tac");
 						break;
 					}
-					else if ((s.Positie == 8) || (s.Positie == 9) || (s.Positie == 10))
+					else if ((s.Positie == Constants.LF) || (s.Positie == Constants.CF) || (s.Positie == Constants.RF))
 					{
 						translated = ml.ml_string(388,"Spi");
 						break;
@@ -619,22 +619,22 @@ namespace Forms
 						break;
 					}
 				case "Skill4":
-					if((s.Positie == 0))
+					if((s.Positie == Constants.GK))
 					{
 						translated = ml.ml_string(387,"Ut");
 						break;
 					}
-					else if ((s.Positie == 1) || (s.Positie ==2) || (s.Positie == 3) || (s.Positie == 4))
+					else if ((s.Positie == Constants.LB) || (s.Positie ==Constants.CB) || (s.Positie == Constants.SW) || (s.Positie == Constants.RB))
 					{
 						translated = ml.ml_string(386,"Kra");
 						break;
 					}
-					else if ((s.Positie == 5) || (s.Positie == 6) || (s.Positie == 7))
+					else if ((s.Positie == Constants.LM) || (s.Positie == Constants.CM) || (s.Positie == Constants.RM))
 					{
 						translated = ml.ml_string(386,"Kra");
 						break;
 					}
-					else if ((s.Positie == 8) || (s.Positie == 9) || (s.Positie == 10))
+					else if ((s.Positie == Constants.LF) || (s.Positie == Constants.CF) || (s.Positie == Constants.RF))
 					{
 						translated = ml.ml_string(386,"Kra");
 						break;
@@ -645,22 +645,22 @@ namespace Forms
 						break;
 					}
 				case "SPSkill1":
-					if((s.Positie == 0))
+					if((s.Positie == Constants.GK))
 					{
 						translated = ml.ml_string(385,"Mv");
 						break;
 					}
-					else if ((s.Positie == 1) || (s.Positie ==2) || (s.Positie == 3) || (s.Positie == 4))
+					else if ((s.Positie == Constants.LB) || (s.Positie ==Constants.CB) || (s.Positie == Constants.SW) || (s.Positie == Constants.RB))
 					{
 						translated = ml.ml_string(383,"Kop");
 						break;
 					}
-					else if ((s.Positie == 5) || (s.Positie == 6) || (s.Positie == 7))
+					else if ((s.Positie == Constants.LM) || (s.Positie == Constants.CM) || (s.Positie == Constants.RM))
 					{
 						translated = ml.ml_string(384,"Pas");
 						break;
 					}
-					else if ((s.Positie == 8) || (s.Positie == 9) || (s.Positie == 10))
+					else if ((s.Positie == Constants.LF) || (s.Positie == Constants.CF) || (s.Positie == Constants.RF))
 					{
 						translated = ml.ml_string(383,"Kop");
 						break;
@@ -671,22 +671,22 @@ namespace Forms
 						break;
 					}
 				case "SPSkill2":
-					if((s.Positie == 0))
+					if((s.Positie == Constants.GK))
 					{
 						translated = ml.ml_string(382,"Ref");
 						break;
 					}
-					else if ((s.Positie == 1) || (s.Positie ==2) || (s.Positie == 3) || (s.Positie == 4))
+					else if ((s.Positie == Constants.LB) || (s.Positie ==Constants.CB) || (s.Positie == Constants.SW) || (s.Positie == Constants.RB))
 					{
 						translated = ml.ml_string(381,"Tac");
 						break;
 					}
-					else if ((s.Positie == 5) || (s.Positie == 6) || (s.Positie == 7))
+					else if ((s.Positie == Constants.LM) || (s.Positie == Constants.CM) || (s.Positie == Constants.RM))
 					{
 						translated = ml.ml_string(380,"Spo");
 						break;
 					}
-					else if ((s.Positie == 8) || (s.Positie == 9) || (s.Positie == 10))
+					else if ((s.Positie == Constants.LF) || (s.Positie == Constants.CF) || (s.Positie == Constants.RF))
 					{
 						translated = ml.ml_string(379,"Sch");
 						break;
