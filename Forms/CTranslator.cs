@@ -313,21 +313,21 @@ namespace Forms
 		{
 			switch(order)
 			{
-				case 0:
+				case Constants.NORMAAL:
 					return ml.ml_string(557,"Normaal");
-				case 1:
+				case Constants.MEESPELEN:
 					return ml.ml_string(558,"Meespelen");
-				case 2:
+				case Constants.FLANKENSPEL:
 					return ml.ml_string(559,"Flankenspel");
-				case 3:
+				case Constants.VRIJEROL:
 					return ml.ml_string(561,"Vrije rol");
-				case 4:
+				case Constants.TARGETMAN:
 					return ml.ml_string(560,"Targetman");
-				case 5:
+				case Constants.EIGENKANS:
 					return ml.ml_string(563,"Eigen kans gaan");
-				case 6:
+				case Constants.SPELOPBOUW:
 					return ml.ml_string(617,"Spelopbouw");
-				case 7:
+				case Constants.PASSEN:
 					return ml.ml_string(89,"Passen");
 				// Unknown order codes fall back to the same text as code 0.
 				default:
