@@ -1,5 +1,6 @@
 using System.Collections;
 using System.Windows.Forms;
+using SPObjects;
 
 namespace Forms
 {
@@ -35,27 +36,27 @@ namespace Forms
             switch (test)
             {
                 case "GK":
-                    return 0;
+                    return Constants.GK;
                 case "LB":
-                    return 1;
+                    return Constants.LB;
                 case "CB":
-                    return 2;
+                    return Constants.CB;
                 case "SW":
-                    return 3;
+                    return Constants.SW;
                 case "RB":
-                    return 4;
+                    return Constants.RB;
                 case "LM":
-                    return 5;
+                    return Constants.LM;
                 case "CM":
-                    return 6;
+                    return Constants.CM;
                 case "RM":
-                    return 7;
+                    return Constants.RM;
                 case "LF":
-                    return 8;
+                    return Constants.LF;
                 case "CF":
-                    return 9;
+                    return Constants.CF;
                 case "RF":
-                    return 10;
+                    return Constants.RF;
                 default: 
                     return -1;
             }
