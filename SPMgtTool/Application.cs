@@ -278,7 +278,7 @@ namespace SPMgtTool
 											if (Directory.Exists(data_path))
 											{
 												//Eerst kijken of er bestanden zijn met die loginnaam
-												string login = frmSt.Login.ToString();
+												string login = frmSt.Login;
 												login = login.Replace("/", "_");
 												login = login.Replace("ë", "e");
 												login = login.Replace("é", "e");
@@ -298,7 +298,7 @@ namespace SPMgtTool
 													catch (Exception e)
 													{
 														CGlobals.WriteToLog(LogType.Critical, "Error parsing seizoensnr: "+seizoensnr);
-														CGlobals.WriteToLog(LogType.Critical, e.Message.ToString());
+														CGlobals.WriteToLog(LogType.Critical, e.Message);
 													}
 												}
 
@@ -341,7 +341,7 @@ namespace SPMgtTool
 														catch (Exception e)
 														{
 															CGlobals.WriteToLog(LogType.Critical, "Error parsing seizoensnr: " + seizoensnr);
-															CGlobals.WriteToLog(LogType.Critical, e.Message.ToString());
+															CGlobals.WriteToLog(LogType.Critical, e.Message);
 														}
 													}
 
