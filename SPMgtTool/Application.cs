@@ -543,7 +543,7 @@ namespace SPMgtTool
 										if (CGlobals.GetCrtTijdslot() != null)
 										{
 											string vers = CGlobals.IniFile.IniReadValue("Main", "version");
-											if (vers != "3.1.0")
+											if (vers != Constants.VERSIONNR)
 											{
 												if (MessageBox.Show(trans.NewVersionMsg(), "SPMT", MessageBoxButtons.YesNo) == DialogResult.Yes)
 												{
