@@ -131,9 +131,9 @@ namespace SPMgtTool
 										fileNameZip = "SPMgtTool_Seizoen" + seizoen.Nr + "_" + manager_nr + ".spt";
 										seizoen.ToXML(data_path + fileNameXml);
 										Zipper z = new Zipper(data_path + fileNameZip);
-										FileStream backup_file = new FileStream(data_path + fileNameXml, FileMode.Open);
-										z.AddToZip(backup_file, Path.GetFileName(data_path + fileNameXml));
-										backup_file.Close();
+										FileStream xml_file = new FileStream(data_path + fileNameXml, FileMode.Open);
+										z.AddToZip(xml_file, Path.GetFileName(data_path + fileNameXml));
+										xml_file.Close();
 										File.Delete(data_path + fileNameXml);
 										z.DoZip();
 									}
@@ -714,9 +714,9 @@ namespace SPMgtTool
 			string fileNameXml = Name + ".xml";
 			s.ToXML(Dir + fileNameXml);
 			Zipper z = new Zipper(Dir + fileNameZip);
-			FileStream backup_file = new FileStream(Dir + fileNameXml, FileMode.Open);
-			z.AddToZip(backup_file, Path.GetFileName(Dir + fileNameXml));
-			backup_file.Close();
+			FileStream xml_file = new FileStream(Dir + fileNameXml, FileMode.Open);
+			z.AddToZip(xml_file, Path.GetFileName(Dir + fileNameXml));
+			xml_file.Close();
 			File.Delete(Dir + fileNameXml);
 			z.DoZip();
 		}
