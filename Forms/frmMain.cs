@@ -1576,7 +1576,7 @@ namespace Forms
 			}
 			catch(Exception ex)
 			{
-				MessageBox.Show(ml.ml_string(565,"Fout bij het aanmaken van de .bat-file...: ") + ex.Message.ToString(), "SPMT Error");
+				MessageBox.Show(ml.ml_string(565,"Fout bij het aanmaken van de .bat-file...: ") + ex.Message, "SPMT Error");
 			}
 		}
 
