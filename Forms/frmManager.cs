@@ -1237,22 +1237,19 @@ namespace Forms
 
 				// Ordinaat gegevens
 				if (this.rbRating.Checked) {
-					ArrayList al = CGlobals.ManagementTool.GetManagerRatingLijst();
-					lp.OrdinateData = al;
+					lp.OrdinateData = CGlobals.ManagementTool.GetManagerRatingLijst();
 					// The line takes the radio button's text colour, so the button label doubles
 					// as the legend.
 					lp.Pen.Color = this.rbRating.ForeColor;
 				}	// if rating checked...
 				// Ordinaat gegevens
 				if (this.rbRankingPos.Checked) {
-					ArrayList al = CGlobals.ManagementTool.GetManagerPositionLijst();
-					lp.OrdinateData = al;  
+					lp.OrdinateData = CGlobals.ManagementTool.GetManagerPositionLijst();
 					lp.Pen.Color = this.rbRankingPos.ForeColor;
 				}	// if ranking checked...
 				// Ordinaat gegevens
 				if (this.rbAantalMan.Checked) {
-					ArrayList al = CGlobals.ManagementTool.GetAantalManagersLijst();
-					lp.OrdinateData = al;  
+					lp.OrdinateData = CGlobals.ManagementTool.GetAantalManagersLijst();
 					lp.Pen.Color = this.rbAantalMan.ForeColor;
 				}	// if aantal managers checked...
 
@@ -1262,7 +1259,7 @@ namespace Forms
 				// Assen bepalen
 				NPlot.LabelAxis lalx = new NPlot.LabelAxis(plotSurface.XAxis1);
 				foreach (CTijdslot ts in tsl)  {
-					lalx.AddLabel(ts.GenereerKorteString(), (double) ts.Value());
+					lalx.AddLabel(ts.GenereerKorteString(), ts.Value());
 				}	// foreach tslot...
 				// tsl[0] throws on an empty slot list, and the catch below logs it.
 				lalx.WorldMin = ((CTijdslot) tsl[0]).Value();
