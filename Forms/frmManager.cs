@@ -1402,22 +1402,22 @@ namespace Forms
 			try{
 				CSeizoenCollection seizoenen = CGlobals.ManagementTool.Seizoenen;
 
-				CTijdslot tsl = null;
+				CTijdslot laatsteTijdslot = null;
 				foreach(CSeizoen seizoen in seizoenen) {
 					CTijdslotCollection tijdsloten = seizoen.TijdSloten;
 					foreach (CTijdslot ts in tijdsloten) {
 						Tijdstip.Items.Add(ts);
-						tsl = ts;
+						laatsteTijdslot = ts;
 					}	// foreach ts...
 				}	// foreach seizoen...
 
 				// selected item
-				if (tsl != null) {
+				if (laatsteTijdslot != null) {
 					// Setting SelectedItem raises Tijdstip_SelectedIndexChanged. That handler
 					// replaces m_manager with the last slot's manager and calls LoadGegevens
 					// before frmManager_Load calls it a second time.
-					Tijdstip.SelectedItem = tsl;
-				}	// if tsl...
+					Tijdstip.SelectedItem = laatsteTijdslot;
+				}	// if laatsteTijdslot...
 			} catch (Exception ex){
 				CGlobals.WriteToLog(LogType.Error, "Error: " + ex.Message);
 			}
