@@ -250,7 +250,7 @@ namespace Forms
 
 		private void tabControl1_SelectedIndexChanged(object sender, System.EventArgs e) {
 			// The tab Tag must be a string. On the tab tagged "2" the period cannot be changed.
-			if ( ((string)tabControl1.SelectedTab.Tag).ToString() == "2" ) {
+			if ( (string)tabControl1.SelectedTab.Tag == "2" ) {
 				seizoensLijst.Enabled = false;
 			} else {
 				seizoensLijst.Enabled = true;
