@@ -33,14 +33,12 @@ namespace Forms
 		/// </summary>
 		private void LoadTijdsloten() {
 			try {
-				CSeizoenCollection beschikbareSeizoencodes = CGlobals.ManagementTool.Seizoenen;
 				CTijdslot huidigTijdslot = null;
 
 				// Time slots of all seasons are listed in collection order. huidigTijdslot ends as
 				// the very last one, or stays null when no season has slots.
-				foreach (CSeizoen seizoen in beschikbareSeizoencodes) {
-					CTijdslotCollection tijdslottenCollection = seizoen.TijdSloten;
-					foreach(CTijdslot tijdslot in tijdslottenCollection) {
+				foreach (CSeizoen seizoen in CGlobals.ManagementTool.Seizoenen) {
+					foreach(CTijdslot tijdslot in seizoen.TijdSloten) {
 						seizoensLijst.Items.Add(tijdslot);
 						huidigTijdslot = tijdslot;
 					}
