@@ -129,12 +129,12 @@ namespace SPObjects
                 nrofusers = 1;
             }
 
-            if (version != "3.1.0")
+            if (version != Constants.VERSIONNR)
             {
                 string currentini = AppDomain.CurrentDomain.BaseDirectory + Path.GetFileNameWithoutExtension(Application.ExecutablePath) + ".ini";
                 File.Delete(currentini);
                 m_fIniFile = new CIniFile(currentini);
-                IniFile.IniWriteValue("Main", "version", "3.1.0");
+                IniFile.IniWriteValue("Main", "version", Constants.VERSIONNR);
 
                 IniFile.IniWriteValue("Main", "lastLanguage", lastLanguage);
                 IniFile.IniWriteValue("Login", "lastUser", lastUser);
