@@ -5,12 +5,12 @@ using SPObjects;
 namespace Forms
 {
     /// <summary>
-    /// Sort order for ListView rows by one column; vanKnG set reverses every comparison.
+    /// Sort order for ListView rows by one column; omgekeerd set reverses every comparison.
     /// </summary>
     internal class ListViewItemComparer : IComparer
     {
         private int col;
-        private bool vanKnG;
+        private bool omgekeerd;
 
         public ListViewItemComparer()
         {
@@ -19,12 +19,12 @@ namespace Forms
         public ListViewItemComparer(int column)
         {
             col = column;
-            vanKnG = false;
+            omgekeerd = false;
         }
-        public ListViewItemComparer(int column, bool vKnG)
+        public ListViewItemComparer(int column, bool omgekeerd)
         {
             col = column;
-            vanKnG = vKnG;
+            this.omgekeerd = omgekeerd;
         }
 
         /// <summary>
@@ -74,7 +74,7 @@ namespace Forms
                 // branch as well.
                 var xVal = int.Parse(((ListViewItem) x).SubItems[col].Text);
                 var yVal = int.Parse(((ListViewItem) y).SubItems[col].Text);
-                if (vanKnG)
+                if (omgekeerd)
                 {
                     if (xVal > yVal)
                     {
@@ -105,7 +105,7 @@ namespace Forms
                     // Column 1 is always compared as plain text, never as a position code.
                     if (col == 1)
                     {
-                        if (vanKnG)
+                        if (omgekeerd)
                         {
                             // Swapping x and y gives descending order without negating the result.
                             return string.Compare(((ListViewItem) y).SubItems[col].Text, ((ListViewItem) x).SubItems[col].Text);
@@ -125,7 +125,7 @@ namespace Forms
                         // position when ascending, whichever of the two it is.
                         if (index1 != -1 || index2 != -1)
                         {
-                            if (vanKnG)
+                            if (omgekeerd)
                             {
                                 if (index1 > index2)
                                 {
@@ -149,7 +149,7 @@ namespace Forms
 
                             return 1;
                         }
-                        if (vanKnG)
+                        if (omgekeerd)
                         {
                             return string.Compare(((ListViewItem) y).SubItems[col].Text, ((ListViewItem) x).SubItems[col].Text);
                         }
