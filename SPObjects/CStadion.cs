@@ -130,8 +130,8 @@ namespace SPObjects
 			// fans at 12 gives 60,000-6,000 = 54,000.
 			int totaalResultaat = resultaat*i;		
 
-			int totaalResultaatIETS = totaalResultaat/10;
-			totaalResultaat = totaalResultaat - totaalResultaatIETS;
+			int aftrek = totaalResultaat/10;
+			totaalResultaat = totaalResultaat - aftrek;
 
 			// Only a strictly higher revenue replaces the current best, so on ties the lowest
 			// price wins.
@@ -157,8 +157,8 @@ namespace SPObjects
 				int resultaat = this.geefResultaat(fanbase, fansatis, i, weer, typeWedstrijd, positie_tegenstander); 
 				int totaalResultaat = resultaat*i;		
 
-				int totaalResultaatIETS = totaalResultaat/10;
-				totaalResultaat = totaalResultaat - totaalResultaatIETS;
+				int aftrek = totaalResultaat/10;
+				totaalResultaat = totaalResultaat - aftrek;
 
 				if (totaalResultaat>inkomen)
 				{
@@ -192,8 +192,8 @@ namespace SPObjects
 					totaalResultaat = (max_capacity)* i;
 				}
 				
-				int totaalResultaatIETS = totaalResultaat/10;
-				totaalResultaat-= totaalResultaatIETS;
+				int aftrek = totaalResultaat/10;
+				totaalResultaat-= aftrek;
 
 				if (totaalResultaat>inkomen)
 				{
