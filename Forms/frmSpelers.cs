@@ -223,7 +223,7 @@ namespace Forms
 		private System.Windows.Forms.RadioButton rbLigaStat;
 		private System.Windows.Forms.RadioButton rbTotalStat;
         /// <summary>
-        /// Starts false, so the view it controls starts with the special skills hidden.
+        /// Starts false; nothing reads it.
         /// </summary>
         bool m_SPSkillsVisible2 = false;
 
@@ -336,7 +336,7 @@ namespace Forms
 
         /// <summary>
         /// Sort-direction flags for the two sortable lists; both start in ascending order and are
-        /// presumably flipped when the user sorts on the same column again.
+        /// flipped at each click on a column header.
         /// </summary>
         private bool vanKleinNaarGroot = true;
         private bool vanKleinNaarGrootStat = true;
