@@ -31,9 +31,9 @@ namespace Forms
         /// Maps a position code to its pitch-order rank, 0 for GK up to 10 for RF; any other text,
         /// including lowercase, gives -1.
         /// </summary>
-        public int ReTranslatePosition(string test)
+        public int ReTranslatePosition(string positie)
         {
-            switch (test)
+            switch (positie)
             {
                 case "GK":
                     return Constants.GK;
@@ -117,10 +117,10 @@ namespace Forms
                     }
                     else
                     {
-                        string test1 = ((ListViewItem) x).SubItems[col].Text;
-                        string test2 = ((ListViewItem) y).SubItems[col].Text;
-                        int index1 = ReTranslatePosition(test1);
-                        int index2 = ReTranslatePosition(test2);
+                        string positie1 = ((ListViewItem) x).SubItems[col].Text;
+                        string positie2 = ((ListViewItem) y).SubItems[col].Text;
+                        int index1 = ReTranslatePosition(positie1);
+                        int index2 = ReTranslatePosition(positie2);
                         // Text that is no position code ranks -1, so it sorts before every
                         // position when ascending, whichever of the two it is.
                         if (index1 != -1 || index2 != -1)
