@@ -541,22 +541,22 @@ namespace Forms
 			switch(skill)
 			{
 				case "Skill1":
-					if((s.Positie == Constants.GK))
+					if(s.IsKeeper())
 					{
 						translated = ml.ml_string(392,"Moe");
 						break;
 					}
-					else if ((s.Positie == Constants.LB) || (s.Positie ==Constants.CB) || (s.Positie == Constants.SW) || (s.Positie == Constants.RB))
+					else if (s.IsDefence())
 					{
 						translated = ml.ml_string(384,"Pas");
 						break;
 					}
-					else if ((s.Positie == Constants.LM) || (s.Positie == Constants.CM) || (s.Positie == Constants.RM))
+					else if (s.IsMidfield())
 					{
 						translated = ml.ml_string(383,"Kop");
 						break;
 					}
-					else if ((s.Positie == Constants.LF) || (s.Positie == Constants.CF) || (s.Positie == Constants.RF))
+					else if (s.IsOffence())
 					{
 						translated = ml.ml_string(384,"Pas");
 						break;
@@ -567,22 +567,22 @@ namespace Forms
 						break;
 					}
 				case "Skill2":
-					if((s.Positie == Constants.GK))
+					if(s.IsKeeper())
 					{
 						translated = ml.ml_string(391,"Len");
 						break;
 					}
-					else if ((s.Positie == Constants.LB) || (s.Positie ==Constants.CB) || (s.Positie == Constants.SW) || (s.Positie == Constants.RB))
+					else if (s.IsDefence())
 					{
 						translated = ml.ml_string(379,"Sch");
 						break;
 					}
-					else if ((s.Positie == Constants.LM) || (s.Positie == Constants.CM) || (s.Positie == Constants.RM))
+					else if (s.IsMidfield())
 					{
 						translated = ml.ml_string(379,"Sch");
 						break;
 					}
-					else if ((s.Positie == Constants.LF) || (s.Positie == Constants.CF) || (s.Positie == Constants.RF))
+					else if (s.IsOffence())
 					{
 						translated = ml.ml_string(381,"Tac");
 						break;
@@ -593,22 +593,22 @@ namespace Forms
 						break;
 					}
 				case "Skill3":
-					if((s.Positie == Constants.GK))
+					if(s.IsKeeper())
 					{
 						translated = ml.ml_string(390,"Spk");
 						break;
 					}
-					else if ((s.Positie == Constants.LB) || (s.Positie ==Constants.CB) || (s.Positie == Constants.SW) || (s.Positie == Constants.RB))
+					else if (s.IsDefence())
 					{
 						translated = ml.ml_string(389,"Uv");
 						break;
 					}
-					else if ((s.Positie == Constants.LM) || (s.Positie == Constants.CM) || (s.Positie == Constants.RM))
+					else if (s.IsMidfield())
 					{
 						translated = ml.ml_string(381,"Tac");
 						break;
 					}
-					else if ((s.Positie == Constants.LF) || (s.Positie == Constants.CF) || (s.Positie == Constants.RF))
+					else if (s.IsOffence())
 					{
 						translated = ml.ml_string(388,"Spi");
 						break;
@@ -619,22 +619,22 @@ namespace Forms
 						break;
 					}
 				case "Skill4":
-					if((s.Positie == Constants.GK))
+					if(s.IsKeeper())
 					{
 						translated = ml.ml_string(387,"Ut");
 						break;
 					}
-					else if ((s.Positie == Constants.LB) || (s.Positie ==Constants.CB) || (s.Positie == Constants.SW) || (s.Positie == Constants.RB))
+					else if (s.IsDefence())
 					{
 						translated = ml.ml_string(386,"Kra");
 						break;
 					}
-					else if ((s.Positie == Constants.LM) || (s.Positie == Constants.CM) || (s.Positie == Constants.RM))
+					else if (s.IsMidfield())
 					{
 						translated = ml.ml_string(386,"Kra");
 						break;
 					}
-					else if ((s.Positie == Constants.LF) || (s.Positie == Constants.CF) || (s.Positie == Constants.RF))
+					else if (s.IsOffence())
 					{
 						translated = ml.ml_string(386,"Kra");
 						break;
@@ -645,22 +645,22 @@ namespace Forms
 						break;
 					}
 				case "SPSkill1":
-					if((s.Positie == Constants.GK))
+					if(s.IsKeeper())
 					{
 						translated = ml.ml_string(385,"Mv");
 						break;
 					}
-					else if ((s.Positie == Constants.LB) || (s.Positie ==Constants.CB) || (s.Positie == Constants.SW) || (s.Positie == Constants.RB))
+					else if (s.IsDefence())
 					{
 						translated = ml.ml_string(383,"Kop");
 						break;
 					}
-					else if ((s.Positie == Constants.LM) || (s.Positie == Constants.CM) || (s.Positie == Constants.RM))
+					else if (s.IsMidfield())
 					{
 						translated = ml.ml_string(384,"Pas");
 						break;
 					}
-					else if ((s.Positie == Constants.LF) || (s.Positie == Constants.CF) || (s.Positie == Constants.RF))
+					else if (s.IsOffence())
 					{
 						translated = ml.ml_string(383,"Kop");
 						break;
@@ -671,22 +671,22 @@ namespace Forms
 						break;
 					}
 				case "SPSkill2":
-					if((s.Positie == Constants.GK))
+					if(s.IsKeeper())
 					{
 						translated = ml.ml_string(382,"Ref");
 						break;
 					}
-					else if ((s.Positie == Constants.LB) || (s.Positie ==Constants.CB) || (s.Positie == Constants.SW) || (s.Positie == Constants.RB))
+					else if (s.IsDefence())
 					{
 						translated = ml.ml_string(381,"Tac");
 						break;
 					}
-					else if ((s.Positie == Constants.LM) || (s.Positie == Constants.CM) || (s.Positie == Constants.RM))
+					else if (s.IsMidfield())
 					{
 						translated = ml.ml_string(380,"Spo");
 						break;
 					}
-					else if ((s.Positie == Constants.LF) || (s.Positie == Constants.CF) || (s.Positie == Constants.RF))
+					else if (s.IsOffence())
 					{
 						translated = ml.ml_string(379,"Sch");
 						break;
